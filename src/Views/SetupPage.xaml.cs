@@ -1,0 +1,417 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using System.Windows.Navigation;
+using WaterMonitor.WaterMonitorServiceRef;
+using System.Windows.Browser;
+using System.Linq;
+using System.Collections.Generic;
+
+namespace WaterMonitor.Views
+{
+    public partial class SetupPage : Page
+    {
+        /// <summary>
+        /// This one client serves every tab on the page, so each Load method adds its handler to
+        /// the same shared client.
+        /// </summary>
+        WaterMonitorServiceClient client = new WaterMonitorServiceClient();
+        public SetupPage()
+        {
+            InitializeComponent();
+        }
+
+        protected override void OnNavigatedTo(NavigationEventArgs e)
+        {
+
+        }
+
+        #region 片区管理
+        /// <summary>
+        /// Each list loads on its own request. One list can appear before another, or stay empty if
+        /// its call fails.
+        /// </summary>
+        private void Grid_Loaded(object sender, RoutedEventArgs e)
+        {
+            LoadAreaList();
+
+            LoadStreetList();
+
+            LoadPhoneList();
+
+        }
+        /// <summary>
+        /// button1_Click casts listBox1.ItemsSource to List&lt;Area&gt;. That cast relies on the
+        /// result being a List&lt;Area&gt; and on the list having loaded before Add is pressed.
+        /// </summary>
+        private void LoadAreaList()
+        {
+            client.GetAreaListCompleted += (obj, args) =>
+            {
+                listBox1.ItemsSource = args.Result;
+                listBox1.DisplayMemberPath = "AreaName";
+            };
+
+            client.GetAreaListAsync();
+        }
+
+        #endregion
+
+        #region 街道管理
+
+        private void LoadStreetList()
+        {
+            client.GetStreetListCompleted += (obj, args) =>
+            {
+                listBox2.ItemsSource = args.Result;
+                listBox2.DisplayMemberPath = "StreetName";
+            };
+
+            client.GetStreetListAsync();
+        }
+        #endregion
+
+        #region 报警电话
+
+        private void LoadPhoneList()
+        {
+            client.GetPhoneListCompleted += (obj, args) =>
+            {
+                listBox3.ItemsSource = args.Result;
+                listBox3.DisplayMemberPath = "PhoneCode";
+            };
+
+            client.GetPhoneListAsync();
+        }
+        #endregion
+
+        private void button1_Click(object sender, RoutedEventArgs e)
+        {
+            Area area = new Area();
+            area.AreaName = textBox1.Text.Trim();
+            // This is checked after Trim, so "  " and "" are both refused. The name saved is the
+            // trimmed text.
+            if (string.IsNullOrWhiteSpace(area.AreaName))
+            {
+                MessageBox.Show("片区名称不能为空");
+            }
+            else if ((listBox1.ItemsSource as List<Area>).Where(m => m.AreaName == area.AreaName).Count() > 0)
+            {
+                MessageBox.Show("片区名称已经存在");
+            }
+            else
+            {
+                // After the append, the list is fetched again from the service rather than updated
+                // locally, so it shows what the service actually stored.
+                client.AppendAreaCompleted += (obj, args) =>
+                {
+                    LoadAreaList();
+                };
+                client.AppendAreaAsync(area);
+            }
+
+        }
+
+        private void button2_Click(object sender, RoutedEventArgs e)
+        {
+            if (listBox1.SelectedItem == null)
+            {
+                MessageBox.Show("请首先选择一个片区");
+            }
+            else
+            {
+                client.DeleteAreaCompleted += (obj, args) =>
+                {
+                    LoadAreaList();
+                };
+
+                // The selected Area object goes to the service as is, and the list is reloaded
+                // once the delete completes.
+                client.DeleteAreaAsync(listBox1.SelectedItem as Area);
+            }
+        }
+
+        private void button3_Click(object sender, RoutedEventArgs e)
+        {
+            Street street = new Street();
+            street.StreetName = textBox2.Text.Trim();
+            if (string.IsNullOrWhiteSpace(street.StreetName))
+            {
+                MessageBox.Show("街道名称不能为空");
+            }
+            else if ((listBox2.ItemsSource as List<Street>).Where(m => m.StreetName == street.StreetName).Count() > 0)
+            {
+                MessageBox.Show("街道名称已经存在");
+            }
+            else
+            {
+                client.AppendStreetCompleted += (obj, args) =>
+                {
+                    LoadStreetList();
+                };
+                client.AppendStreetAsync(street);
+            }
+        }
+
+        private void button4_Click(object sender, RoutedEventArgs e)
+        {
+            if (listBox2.SelectedItem == null)
+            {
+                MessageBox.Show("请首先选择一个街道再删除");
+            }
+            else
+            {
+                client.DeleteStreetCompleted += (obj, args) =>
+                {
+                    LoadStreetList();
+                };
+
+                client.DeleteStreetAsync(listBox2.SelectedItem as Street);
+
+            }
+        }
+
+        private void button5_Click(object sender, RoutedEventArgs e)
+        {
+            Phone phone = new Phone();
+            phone.PhoneCode = textBox3.Text.Trim();
+            if (string.IsNullOrWhiteSpace(phone.PhoneCode))
+            {
+                MessageBox.Show("报警电话不能为空");
+            }
+            else if ((listBox3.ItemsSource as List<Phone>).Where(m => m.PhoneCode == phone.PhoneCode).Count() > 0)
+            {
+                MessageBox.Show("报警电话已经存在");
+            }
+            else
+            {
+                client.AppendPhoneCompleted += (obj, args) =>
+                {
+                    LoadPhoneList();
+                };
+                client.AppendPhoneAsync(phone);
+            }
+        }
+
+        private void button6_Click(object sender, RoutedEventArgs e)
+        {
+            if (listBox3.SelectedItem == null)
+            {
+                MessageBox.Show("请首先选择一个报警电话");
+            }
+            else
+            {
+                client.DeletePhoneCompleted += (obj, args) =>
+                {
+                    LoadPhoneList();
+                };
+
+                client.DeletePhoneAsync(listBox3.SelectedItem as Phone);
+
+            }
+        }
+
+        #region 用户管理
+        /// <summary>
+        /// Users load only when their own grid loads, separately from the lists above.
+        /// </summary>
+        private void Grid_Loaded_1(object sender, RoutedEventArgs e)
+        {
+            LoadUserList();
+
+          
+        }
+
+        private void LoadUserList()
+        {
+            client.GetUserListCompleted += (obj, args) =>
+            {
+                dataGrid1.ItemsSource = args.Result;
+            };
+
+            client.GetUserListAsync();
+        }
+
+        private void button10_Click(object sender, RoutedEventArgs e)
+        {
+            if (dataGrid1.SelectedItem == null)
+            {
+                MessageBox.Show("请首先选择一个用户");
+            }
+            else
+            {
+                client.DeleteUserCompleted += (obj, args) =>
+                {
+                    LoadUserList();
+                };
+
+                client.DeleteUserAsync(dataGrid1.SelectedItem as Sa_User);
+            }
+        }
+
+        #endregion
+
+
+        #region 单位管理
+
+        private void grid1_Loaded(object sender, RoutedEventArgs e)
+        {
+            LoadUnitList();
+        }
+
+        private void LoadUnitList()
+        {
+            client.GetUnitListCompleted += (obj, args) =>
+            {
+                dataGrid2.ItemsSource = args.Result;
+            };
+
+            client.GetUnitListAsync();
+        }
+
+        /// <summary>
+        /// Reloading units replaces dataGrid2.ItemsSource and can clear the selection. The null
+        /// branch then empties the site grid so no stale sites remain.
+        /// </summary>
+        private void dataGrid2_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (dataGrid2.SelectedItem == null)
+            {
+                dataGrid3.ItemsSource = null;
+            }
+            else
+            {
+                // Grid rows are Unit objects. Sites are requested by UNITCODE.
+                LoadCollectSite((dataGrid2.SelectedItem as Unit).UNITCODE);
+            }
+        }
+
+        private void LoadCollectSite(string unitCode)
+        {
+            client.GetCollectSiteOfUnitCompleted += (obj, args) =>
+            {
+                dataGrid3.ItemsSource = args.Result;
+            };
+
+            client.GetCollectSiteOfUnitAsync(unitCode);
+        }
+
+        private void button7_Click(object sender, RoutedEventArgs e)
+        {
+            NewUnitWnd wnd = new NewUnitWnd();
+            // Closed fires for OK and for Cancel, so the unit list reloads either way.
+            wnd.Closed += (by, m) =>
+            {
+                LoadUnitList();
+            };
+            wnd.Show();
+        }
+
+        private void button8_Click(object sender, RoutedEventArgs e)
+        {
+            if (dataGrid2.SelectedItem == null)
+            {
+                MessageBox.Show("请首先选择一个单位");
+            }
+            else
+            {
+                EditUnitWnd wnd = new EditUnitWnd();
+                // The window receives the very Unit instance shown in the grid row.
+                wnd.Unit = dataGrid2.SelectedItem as Unit;
+                wnd.Closed += (by, m) =>
+                {
+                    LoadUnitList();
+                };
+
+                wnd.Show();
+            }
+        }
+
+        private void button12_Click(object sender, RoutedEventArgs e)
+        {
+            if (dataGrid2.SelectedItem == null)
+            {
+                MessageBox.Show("请首先选择一个单位");
+            }
+            else
+            {
+                client.DeleteUnitCompleted += (obj, args) => 
+                {
+                    LoadUnitList();
+
+                };
+                client.DeleteUnitAsync( dataGrid2.SelectedItem as Unit);
+            }
+        }
+
+        private void button14_Click(object sender, RoutedEventArgs e)
+        {
+            if (dataGrid2.SelectedItem == null)
+            {
+                MessageBox.Show("请首先选择一个单位");
+            }
+            else
+            {
+                NewCollectSiteWnd wnd = new NewCollectSiteWnd();
+                wnd.Unit = dataGrid2.SelectedItem as Unit;
+                wnd.Closed += (by, m) =>
+                {
+                    // This uses the unit captured when the window opened, not whatever is selected
+                    // in dataGrid2 when it closes.
+                    LoadCollectSite(wnd.Unit.UNITCODE);
+                };
+
+                wnd.Show();
+            }
+        }
+
+        private void button15_Click(object sender, RoutedEventArgs e)
+        {
+            if (dataGrid3.SelectedItem == null)
+            {
+                MessageBox.Show("请首先选择一个监测点");
+            }
+            else
+            {
+                EditCollectSiteWnd wnd = new EditCollectSiteWnd();
+                // Sites in dataGrid3 exist only while a unit is selected, so
+                // dataGrid2.SelectedItem is the owning unit here.
+                wnd.Unit = dataGrid2.SelectedItem as Unit;
+                wnd.CollectSite = dataGrid3.SelectedItem as CollectSite;
+                wnd.Closed += (by, m) =>
+                {
+                    LoadCollectSite(wnd.Unit.UNITCODE);
+                };
+
+                wnd.Show();
+            }
+        }
+
+        private void button17_Click(object sender, RoutedEventArgs e)
+        {
+            if (dataGrid3.SelectedItem == null)
+            {
+                MessageBox.Show("请首先选择一个监测点");
+            }
+            else
+            {
+                client.DeleteCollectSiteCompleted += (obj, args) => 
+                {
+                    // The reload uses the unit selected when the delete completes, so a unit must
+                    // still be selected at that point.
+                    LoadCollectSite((dataGrid2.SelectedItem as Unit).UNITCODE);
+                };
+
+                client.DeleteCollectSiteAsync(dataGrid3.SelectedItem as CollectSite);
+            }
+        }
+
+
+
+
+        #endregion
+    }
+}
