@@ -8,9 +8,9 @@ namespace WaterMonitor.WaterMonitorServiceRef {
     [System.Runtime.Serialization.DataContractAttribute(Name="Unit", Namespace="http://schemas.datacontract.org/2004/07/WaterMonitor.Web")]
     public partial class Unit : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private string AddressField;
+        private string ADDRESSField;
         
-        private string CodeField;
+        private string UNITCODEField;
         
         private string CollectSitesField;
         
@@ -18,9 +18,9 @@ namespace WaterMonitor.WaterMonitorServiceRef {
         
         private string IsDenizenGroupField;
         
-        private string LinkmanField;
+        private string LINKMANField;
         
-        private string NameField;
+        private string UNITNAMEField;
         
         private string PhoneNumberField;
         
@@ -28,28 +28,40 @@ namespace WaterMonitor.WaterMonitorServiceRef {
         
         private string StateField;
         
+        private string AREAField;
+        
+        private string STREETField;
+        
+        private string HEADField;
+        
+        private string HEADTELPHONEField;
+        
+        private string HEADMOBILEPHONEField;
+        
+        private string LINKMANTELField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Address {
+        public string ADDRESS {
             get {
-                return this.AddressField;
+                return this.ADDRESSField;
             }
             set {
-                if ((object.ReferenceEquals(this.AddressField, value) != true)) {
-                    this.AddressField = value;
-                    this.RaisePropertyChanged("Address");
+                if ((object.ReferenceEquals(this.ADDRESSField, value) != true)) {
+                    this.ADDRESSField = value;
+                    this.RaisePropertyChanged("ADDRESS");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Code {
+        public string UNITCODE {
             get {
-                return this.CodeField;
+                return this.UNITCODEField;
             }
             set {
-                if ((object.ReferenceEquals(this.CodeField, value) != true)) {
-                    this.CodeField = value;
-                    this.RaisePropertyChanged("Code");
+                if ((object.ReferenceEquals(this.UNITCODEField, value) != true)) {
+                    this.UNITCODEField = value;
+                    this.RaisePropertyChanged("UNITCODE");
                 }
             }
         }
@@ -94,27 +106,27 @@ namespace WaterMonitor.WaterMonitorServiceRef {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Linkman {
+        public string LINKMAN {
             get {
-                return this.LinkmanField;
+                return this.LINKMANField;
             }
             set {
-                if ((object.ReferenceEquals(this.LinkmanField, value) != true)) {
-                    this.LinkmanField = value;
-                    this.RaisePropertyChanged("Linkman");
+                if ((object.ReferenceEquals(this.LINKMANField, value) != true)) {
+                    this.LINKMANField = value;
+                    this.RaisePropertyChanged("LINKMAN");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Name {
+        public string UNITNAME {
             get {
-                return this.NameField;
+                return this.UNITNAMEField;
             }
             set {
-                if ((object.ReferenceEquals(this.NameField, value) != true)) {
-                    this.NameField = value;
-                    this.RaisePropertyChanged("Name");
+                if ((object.ReferenceEquals(this.UNITNAMEField, value) != true)) {
+                    this.UNITNAMEField = value;
+                    this.RaisePropertyChanged("UNITNAME");
                 }
             }
         }
@@ -154,6 +166,84 @@ namespace WaterMonitor.WaterMonitorServiceRef {
                 if ((object.ReferenceEquals(this.StateField, value) != true)) {
                     this.StateField = value;
                     this.RaisePropertyChanged("State");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AREA {
+            get {
+                return this.AREAField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AREAField, value) != true)) {
+                    this.AREAField = value;
+                    this.RaisePropertyChanged("AREA");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string STREET {
+            get {
+                return this.STREETField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.STREETField, value) != true)) {
+                    this.STREETField = value;
+                    this.RaisePropertyChanged("STREET");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HEAD {
+            get {
+                return this.HEADField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HEADField, value) != true)) {
+                    this.HEADField = value;
+                    this.RaisePropertyChanged("HEAD");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HEADTELPHONE {
+            get {
+                return this.HEADTELPHONEField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HEADTELPHONEField, value) != true)) {
+                    this.HEADTELPHONEField = value;
+                    this.RaisePropertyChanged("HEADTELPHONE");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HEADMOBILEPHONE {
+            get {
+                return this.HEADMOBILEPHONEField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HEADMOBILEPHONEField, value) != true)) {
+                    this.HEADMOBILEPHONEField = value;
+                    this.RaisePropertyChanged("HEADMOBILEPHONE");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string LINKMANTEL {
+            get {
+                return this.LINKMANTELField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LINKMANTELField, value) != true)) {
+                    this.LINKMANTELField = value;
+                    this.RaisePropertyChanged("LINKMANTEL");
                 }
             }
         }
@@ -226,6 +316,14 @@ namespace WaterMonitor.WaterMonitorServiceRef {
         private string UnitCodeField;
         
         private string VersionField;
+        
+        private int FixtureIDField;
+        
+        private string LongitudeField;
+        
+        private string LatitudeField;
+        
+        private string AddressField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> ComCH {
@@ -578,6 +676,58 @@ namespace WaterMonitor.WaterMonitorServiceRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int FixtureID {
+            get {
+                return this.FixtureIDField;
+            }
+            set {
+                if ((this.FixtureIDField.Equals(value) != true)) {
+                    this.FixtureIDField = value;
+                    this.RaisePropertyChanged("FixtureID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Longitude {
+            get {
+                return this.LongitudeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LongitudeField, value) != true)) {
+                    this.LongitudeField = value;
+                    this.RaisePropertyChanged("Longitude");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Latitude {
+            get {
+                return this.LatitudeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LatitudeField, value) != true)) {
+                    this.LatitudeField = value;
+                    this.RaisePropertyChanged("Latitude");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Address {
+            get {
+                return this.AddressField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AddressField, value) != true)) {
+                    this.AddressField = value;
+                    this.RaisePropertyChanged("Address");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -818,21 +968,25 @@ namespace WaterMonitor.WaterMonitorServiceRef {
     [System.Runtime.Serialization.DataContractAttribute(Name="Sa_User", Namespace="http://schemas.datacontract.org/2004/07/WaterMonitor.Web")]
     public partial class Sa_User : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private string AccountField;
+        private string USERNAMEField;
         
         private string NameField;
         
-        private string PasswordField;
+        private string PASSWORDField;
+        
+        private string USERTYPEField;
+        
+        private System.DateTime ShiYongQiField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Account {
+        public string USERNAME {
             get {
-                return this.AccountField;
+                return this.USERNAMEField;
             }
             set {
-                if ((object.ReferenceEquals(this.AccountField, value) != true)) {
-                    this.AccountField = value;
-                    this.RaisePropertyChanged("Account");
+                if ((object.ReferenceEquals(this.USERNAMEField, value) != true)) {
+                    this.USERNAMEField = value;
+                    this.RaisePropertyChanged("USERNAME");
                 }
             }
         }
@@ -851,14 +1005,40 @@ namespace WaterMonitor.WaterMonitorServiceRef {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Password {
+        public string PASSWORD {
             get {
-                return this.PasswordField;
+                return this.PASSWORDField;
             }
             set {
-                if ((object.ReferenceEquals(this.PasswordField, value) != true)) {
-                    this.PasswordField = value;
-                    this.RaisePropertyChanged("Password");
+                if ((object.ReferenceEquals(this.PASSWORDField, value) != true)) {
+                    this.PASSWORDField = value;
+                    this.RaisePropertyChanged("PASSWORD");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string USERTYPE {
+            get {
+                return this.USERTYPEField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.USERTYPEField, value) != true)) {
+                    this.USERTYPEField = value;
+                    this.RaisePropertyChanged("USERTYPE");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime ShiYongQi {
+            get {
+                return this.ShiYongQiField;
+            }
+            set {
+                if ((this.ShiYongQiField.Equals(value) != true)) {
+                    this.ShiYongQiField = value;
+                    this.RaisePropertyChanged("ShiYongQi");
                 }
             }
         }

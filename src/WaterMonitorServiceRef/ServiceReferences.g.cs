@@ -1,17 +1,12 @@
 namespace WaterMonitor.WaterMonitorServiceRef {
     #region Data Contracts
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="RealTimeData", Namespace="http://schemas.datacontract.org/2004/07/WaterMonitor.Web")]
-    public class RealTimeData : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class RealTimeData {
         
         private string AREAField;
 
         private int DIField;
 
         private double DianyaField;
-
-        private int FixtureIDField;
 
         private double LiuliangField;
 
@@ -34,8 +29,6 @@ namespace WaterMonitor.WaterMonitorServiceRef {
         private double YuyangField;
         
         private double ZhuduField;
-
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AREA {
@@ -72,19 +65,6 @@ namespace WaterMonitor.WaterMonitorServiceRef {
                 if ((this.DianyaField.Equals(value) != true)) {
                     this.DianyaField = value;
                     this.RaisePropertyChanged("Dianya");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int FixtureID {
-            get {
-                return this.FixtureIDField;
-            }
-            set {
-                if ((this.FixtureIDField.Equals(value) != true)) {
-                    this.FixtureIDField = value;
-                    this.RaisePropertyChanged("FixtureID");
                 }
             }
         }
@@ -231,23 +211,11 @@ namespace WaterMonitor.WaterMonitorServiceRef {
                 }
             }
         }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="HistData", Namespace="http://schemas.datacontract.org/2004/07/WaterMonitor.Web")]
-    public class HistData : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class HistData {
         
         private string DayField;
-        
-        private int FixtureIDField;
         
         private string MonthField;
         
@@ -267,8 +235,6 @@ namespace WaterMonitor.WaterMonitorServiceRef {
         
         private System.DateTime thistimeField;
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Day {
             get {
@@ -278,19 +244,6 @@ namespace WaterMonitor.WaterMonitorServiceRef {
                 if ((object.ReferenceEquals(this.DayField, value) != true)) {
                     this.DayField = value;
                     this.RaisePropertyChanged("Day");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int FixtureID {
-            get {
-                return this.FixtureIDField;
-            }
-            set {
-                if ((this.FixtureIDField.Equals(value) != true)) {
-                    this.FixtureIDField = value;
-                    this.RaisePropertyChanged("FixtureID");
                 }
             }
         }
@@ -411,19 +364,9 @@ namespace WaterMonitor.WaterMonitorServiceRef {
                 }
             }
         }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="QiYeShuJuTongJi", Namespace="http://schemas.datacontract.org/2004/07/WaterMonitor.Web")]
-    public class QiYeShuJuTongJi : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class QiYeShuJuTongJi {
         
         private double TotalValueField;
         
@@ -431,8 +374,6 @@ namespace WaterMonitor.WaterMonitorServiceRef {
         
         private string UNITNAMEField;
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public double TotalValue {
             get {
@@ -469,127 +410,6 @@ namespace WaterMonitor.WaterMonitorServiceRef {
                     this.UNITNAMEField = value;
                     this.RaisePropertyChanged("UNITNAME");
                 }
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class GetUnitListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        public GetUnitListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.Unit> Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.Unit>)(this.results[0]));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class GetCollectSiteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        public GetCollectSiteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.CollectSite> Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.CollectSite>)(this.results[0]));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class GetAreaListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        public GetAreaListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.Area> Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.Area>)(this.results[0]));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class GetPhoneListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        public GetPhoneListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.Phone> Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.Phone>)(this.results[0]));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class GetCollectSiteOfUnitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        public GetCollectSiteOfUnitCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.CollectSite> Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.CollectSite>)(this.results[0]));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class GetRealTimeDataListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        public GetRealTimeDataListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.RealTimeData> Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((System.Collections.Generic.List<WaterMonitor.WaterMonitorServiceRef.RealTimeData>)(this.results[0]));
             }
         }
     }

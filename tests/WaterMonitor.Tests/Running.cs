@@ -1,0 +1,113 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows;
+using System.Windows.Controls;
+using SilverlightHost;
+using Xunit;
+
+namespace WaterMonitor.Tests
+{
+    // The tests share the console, the application object and the service's port: they run one at a time.
+    [CollectionDefinition("app", DisableParallelization = true)]
+    public class AppCollection
+    {
+    }
+
+    // The app as the host example starts it, with what it writes to the console kept for the test.
+    public class Running
+    {
+        private static readonly StringWriter output = new StringWriter();
+
+        static Running()
+        {
+            Console.SetOut(TextWriter.Synchronized(output));
+        }
+
+        public Running()
+        {
+            foreach (ChildWindow window in ChildWindow.OpenWindows)
+            {
+                window.Close();
+            }
+            lock (output)
+            {
+                output.GetStringBuilder().Clear();
+            }
+            Host = new PluginHost(new Uri("http://localhost:8090/ClientBin/WaterMonitor.xap"));
+        }
+
+        public PluginHost Host { get; private set; }
+
+        public string[] Lines
+        {
+            get
+            {
+                lock (output)
+                {
+                    return output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                }
+            }
+        }
+
+        public void Do(params string[] commands)
+        {
+            foreach (string command in commands)
+            {
+                Host.Execute(command);
+            }
+        }
+
+        public T Find<T>(string name) where T : class
+        {
+            return Host.Find<T>(name);
+        }
+
+        // Service replies come on their own threads: waits until the condition holds, at most 20 s.
+        public void WaitFor(Func<bool> condition, string what)
+        {
+            for (int i = 0; i < 400; i++)
+            {
+                try
+                {
+                    if (condition())
+                    {
+                        return;
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                }
+                catch (NullReferenceException)
+                {
+                }
+                Thread.Sleep(50);
+            }
+            Assert.Fail("Timed out waiting for " + what + Environment.NewLine + Host.Render() + string.Join(Environment.NewLine, Lines));
+        }
+
+        public void WaitForLine(string line)
+        {
+            WaitFor(() => Lines.Contains(line), line);
+        }
+
+        public Page CurrentPage
+        {
+            get { return Find<Frame>("ContentFrame").Content as Page; }
+        }
+
+        public void LogIn(string user, string password)
+        {
+            Do("type textBox1 " + user, "type passwordBox1 " + password, "click button1");
+            WaitFor(() => Find<Image>("image1") != null, "the main page");
+        }
+
+        // Logs in as the administrator and shows the page behind the link.
+        public void Open(string link)
+        {
+            LogIn("admin", "admin123");
+            Do("click " + link);
+        }
+    }
+}
