@@ -5,7 +5,7 @@ using Xunit;
 namespace WaterMonitor.Tests
 {
     [Collection("app")]
-    public class LoginTests
+    public class LoginTests : IClassFixture<ServiceFixture>
     {
         [Fact]
         public void StartShowsLoginPageThatRefusesAnEmptyNameAndTakesTheBuiltInUser()
@@ -20,6 +20,20 @@ namespace WaterMonitor.Tests
             app.Do("type textBox1 1", "click button1");
             Assert.IsType<MainPage>(((Grid)app.Host.App.RootVisual).Children[0]);
             Assert.Equal(Visibility.Visible, app.Find<HyperlinkButton>("hyperlinkButton9").Visibility);
+        }
+
+        [Fact]
+        public void UsersAreCheckedAgainstTheServiceAndAnEndedTrialIsRefused()
+        {
+            var app = new Running();
+            app.Do("type textBox1 zhang", "type passwordBox1 wrong", "click button1");
+            app.WaitForLine("MessageBox: 您输入的用户名或密码错误.");
+            app.Do("type textBox1 test", "type passwordBox1 test123", "click button1");
+            app.WaitForLine("MessageBox: 您已经过了试用期，请与管理员联系.");
+            Assert.IsType<LoginPage>(((Grid)app.Host.App.RootVisual).Children[0]);
+
+            app.LogIn("zhang", "123456");
+            Assert.Equal(Visibility.Collapsed, app.Find<HyperlinkButton>("hyperlinkButton9").Visibility);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -13,6 +14,34 @@ namespace WaterMonitor.Tests
     [CollectionDefinition("app", DisableParallelization = true)]
     public class AppCollection
     {
+    }
+
+    // The service stand-in on its own data, started for a test class and stopped by its process id.
+    public class ServiceFixture : IDisposable
+    {
+        private readonly Process process;
+
+        public ServiceFixture()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            process = Process.Start(new ProcessStartInfo("mono", "WaterMonitorService.exe")
+            {
+                WorkingDirectory = folder,
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            string line = process.StandardOutput.ReadLine();
+            if (line == null || !line.StartsWith("WaterMonitorService ready"))
+            {
+                Assert.Fail("The service stand-in did not start: " + line);
+            }
+        }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.WaitForExit();
+        }
     }
 
     // The app as the host example starts it, with what it writes to the console kept for the test.
