@@ -90,7 +90,8 @@ namespace SilverlightHost
                     ((ButtonBase)control).PerformClick();
                     break;
                 case "select":
-                    Application.Dispatch(() => Select(control, argument));
+                    Action select = Select(control, argument);
+                    Application.Dispatch(select);
                     break;
                 case "move":
                     double[] xy = argument.Split(' ').Select(s => double.Parse(s, CultureInfo.InvariantCulture)).ToArray();
@@ -119,39 +120,42 @@ namespace SilverlightHost
             }
         }
 
-        private static void Select(object control, string item)
+        // What choosing the item does, once the item is found.
+        private static Action Select(object control, string item)
         {
             if (control is Selector)
             {
                 Selector selector = (Selector)control;
-                selector.SelectedItem = Pick(selector.Items.Cast<object>().ToList(), item, o => ItemText(selector, o));
+                object found = Pick(selector.Items.Cast<object>().ToList(), item, o => ItemText(selector, o));
+                return () => selector.SelectedItem = found;
             }
-            else if (control is DataGrid)
+            if (control is DataGrid)
             {
                 DataGrid grid = (DataGrid)control;
-                grid.SelectedItem = Pick(grid.Rows.Select(r => r.DataContext).ToList(), item, o => string.Join(" ", grid.Columns.Select(c => CellText(c, o))));
+                List<object> rows = grid.Rows.Select(r => r.DataContext).ToList();
+                object found = rows.FirstOrDefault(o => grid.Columns.Any(c => CellText(c, o) == item)) ?? Pick(rows, item, o => null);
+                return () => grid.SelectedItem = found;
             }
-            else if (control is AutoCompleteBox)
+            if (control is AutoCompleteBox)
             {
                 AutoCompleteBox box = (AutoCompleteBox)control;
-                box.SelectedItem = Pick(box.ItemsSource.Cast<object>().ToList(), item, box.TextOf);
+                object found = Pick(box.ItemsSource.Cast<object>().ToList(), item, box.TextOf);
+                return () => box.SelectedItem = found;
             }
-            else if (control is DatePicker)
+            if (control is DatePicker)
             {
-                ((DatePicker)control).SelectedDate = DateTime.Parse(item, CultureInfo.InvariantCulture);
+                DateTime date = DateTime.Parse(item, CultureInfo.InvariantCulture);
+                return () => ((DatePicker)control).SelectedDate = date;
             }
-            else
+            // A tree item by the headers on its path: "unit/site".
+            IEnumerable items = ((TreeView)control).Items;
+            TreeViewItem node = null;
+            foreach (string header in item.Split('/'))
             {
-                // A tree item by the headers on its path: "unit/site".
-                IEnumerable items = ((TreeView)control).Items;
-                TreeViewItem found = null;
-                foreach (string header in item.Split('/'))
-                {
-                    found = (TreeViewItem)Pick(items.Cast<object>().ToList(), header, o => Convert.ToString(((TreeViewItem)o).Header));
-                    items = found.Items;
-                }
-                ((TreeView)control).SelectItem(found);
+                node = (TreeViewItem)Pick(items.Cast<object>().ToList(), header, o => Convert.ToString(((TreeViewItem)o).Header));
+                items = node.Items;
             }
+            return () => ((TreeView)control).SelectItem(node);
         }
 
         // The item whose text is the one given, else the one at that (1-based) position.
