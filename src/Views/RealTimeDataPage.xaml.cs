@@ -32,7 +32,7 @@ namespace WaterMonitor.Views {
         /// <summary>
         /// Order matters. The tree and the pushpins are built only after the unit list arrives, but
         /// the readings request runs at the same time. If readings arrive before the pushpins
-        /// exist, tooltips stay empty until the next timer refresh.
+        /// exist, the tooltips are set once the pushpins are built.
         /// </summary>
         protected override void OnNavigatedTo(NavigationEventArgs e) {
             InitAutoCompleteBox();
@@ -187,6 +187,9 @@ namespace WaterMonitor.Views {
             }
             // The layer goes on top of the map children each time this runs.
             map1.Children.Add(mapLayer);
+            if (realTimeDataList != null) {
+                SetPushpinTooltip();
+            }
         }
 
         private void Aerial_Click(object sender, RoutedEventArgs e) {
@@ -268,7 +271,6 @@ namespace WaterMonitor.Views {
             if (comboBox1.SelectedIndex == 0) {
                 comboBox2.Visibility = Visibility.Collapsed;
                 comboBox3.Visibility = Visibility.Collapsed;
-                FillFilteredData();
             } else if (comboBox1.SelectedIndex == 1) {
                 comboBox2.Visibility = Visibility.Visible;
                 comboBox3.Visibility = Visibility.Collapsed;
@@ -276,6 +278,7 @@ namespace WaterMonitor.Views {
                 comboBox2.Visibility = Visibility.Collapsed;
                 comboBox3.Visibility = Visibility.Visible;
             }
+            FillFilteredData();
         }
 
         private void FillFilteredData() {
