@@ -192,8 +192,8 @@ namespace WaterMonitor.Views {
                 client.GetMonthHistDataListCompleted += (obj, args) => {
                     this.dataGrid1.ItemsSource = args.Result;
 
-                    RefreshChart(this.chart1, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Column, args.Result.Select(m => m.Day).ToList(), args.Result.Select(m => m.TotalValue).ToList());
-                    RefreshChart(this.chart2, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Pie, args.Result.Select(m => m.Day).ToList(), args.Result.Select(m => m.TotalValue).ToList());
+                    RefreshChart(this.chart1, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Column, args.Result.Select(m => m.Month).ToList(), args.Result.Select(m => m.TotalValue).ToList());
+                    RefreshChart(this.chart2, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Pie, args.Result.Select(m => m.Month).ToList(), args.Result.Select(m => m.TotalValue).ToList());
                 };
                 client.GetMonthHistDataListAsync(sitecode, fixtureID, dt1, dt2, pageSize, pageIndex);
             }
