@@ -33,6 +33,7 @@ namespace WaterMonitor.Views
             client.GetUnitListCompleted += new EventHandler<GetUnitListCompletedEventArgs>((obj, args) =>
             {
                 unitList = args.Result;
+                LoadUnit();
             });
             client.GetUnitListAsync();
 
