@@ -14,7 +14,6 @@ namespace System.Windows.Controls
 {
     public class Control : FrameworkElement
     {
-        public bool IsEnabled { get; set; } = true;
     }
 
     [ContentProperty("Children")]
@@ -132,15 +131,9 @@ namespace System.Windows.Controls
         }
     }
 
-    public class TextBlock : FrameworkElement
-    {
-        public string Text { get; set; }
-    }
-
     public class TextBox : Control
     {
         public string Text { get; set; } = "";
-        public bool IsReadOnly { get; set; }
     }
 
     public class PasswordBox : Control
@@ -202,10 +195,10 @@ namespace System.Windows.Controls
 
     public class SelectionChangedEventArgs : RoutedEventArgs
     {
-        public SelectionChangedEventArgs(IList removedItems, IList addedItems)
+        internal SelectionChangedEventArgs(object removed, object added)
         {
-            RemovedItems = removedItems;
-            AddedItems = addedItems;
+            RemovedItems = removed == null ? new object[0] : new[] { removed };
+            AddedItems = added == null ? new object[0] : new[] { added };
         }
 
         public IList AddedItems { get; private set; }
@@ -341,8 +334,7 @@ namespace System.Windows.Controls
             selectedItem = item;
             if (!ReferenceEquals(old, item))
             {
-                var args = new SelectionChangedEventArgs(old == null ? new object[0] : new[] { old }, item == null ? new object[0] : new[] { item });
-                Application.Dispatch(() => SelectionChanged?.Invoke(this, args));
+                Application.Dispatch(() => SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(old, item)));
             }
         }
     }
@@ -468,8 +460,7 @@ namespace System.Windows.Controls
                 }
                 if (!ReferenceEquals(old, value))
                 {
-                    var args = new SelectionChangedEventArgs(old == null ? new object[0] : new[] { old }, value == null ? new object[0] : new[] { value });
-                    Application.Dispatch(() => SelectionChanged?.Invoke(this, args));
+                    Application.Dispatch(() => SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(old, value)));
                 }
             }
         }

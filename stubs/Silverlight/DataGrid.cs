@@ -23,7 +23,6 @@ namespace System.Windows.Controls
 
         public ObservableCollection<DataGridColumn> Columns { get; private set; }
         public bool AutoGenerateColumns { get; set; } = true;
-        public bool IsReadOnly { get; set; }
 
         public event SelectionChangedEventHandler SelectionChanged;
         public event EventHandler<DataGridRowEventArgs> LoadingRow;
@@ -64,8 +63,7 @@ namespace System.Windows.Controls
                 if (!ReferenceEquals(old, selectedItem))
                 {
                     object item = selectedItem;
-                    var args = new SelectionChangedEventArgs(old == null ? new object[0] : new[] { old }, item == null ? new object[0] : new[] { item });
-                    Application.Dispatch(() => SelectionChanged?.Invoke(this, args));
+                    Application.Dispatch(() => SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(old, item)));
                 }
             }
         }
@@ -162,7 +160,6 @@ namespace System.Windows.Data
 
         public string Path { get; set; }
         public IValueConverter Converter { get; set; }
-        public object ConverterParameter { get; set; }
 
         // The value the binding shows for a source object: its property at Path, through Converter.
         public object Evaluate(object source)
@@ -175,7 +172,7 @@ namespace System.Windows.Data
                     value = value == null ? null : value.GetType().GetProperty(part).GetValue(value, null);
                 }
             }
-            return Converter == null ? value : Converter.Convert(value, typeof(string), ConverterParameter, System.Globalization.CultureInfo.CurrentCulture);
+            return Converter == null ? value : Converter.Convert(value, typeof(string), null, System.Globalization.CultureInfo.CurrentCulture);
         }
     }
 }

@@ -82,7 +82,7 @@ namespace System.Windows
         // Input as the host delivers it: the pointer moved to a point over this element.
         public void PerformMouseMove(Point position)
         {
-            Application.Dispatch(() => MouseMove?.Invoke(this, new MouseEventArgs(position, this)));
+            Application.Dispatch(() => MouseMove?.Invoke(this, new MouseEventArgs(position)));
         }
 
         public void PerformKeyDown(Key key)
@@ -172,10 +172,6 @@ namespace System.Windows.Input
     public enum Key
     {
         None,
-        Enter,
-        Back,
-        Down,
-        Up,
         Unknown
     }
 
@@ -189,7 +185,6 @@ namespace System.Windows.Input
         }
 
         public Key Key { get; private set; }
-        public bool Handled { get; set; }
     }
 
     public delegate void MouseEventHandler(object sender, MouseEventArgs e);
@@ -197,12 +192,10 @@ namespace System.Windows.Input
     public class MouseEventArgs : RoutedEventArgs
     {
         private readonly Point position;
-        private readonly UIElement source;
 
-        public MouseEventArgs(Point position, UIElement source)
+        public MouseEventArgs(Point position)
         {
             this.position = position;
-            this.source = source;
         }
 
         // Without layout, positions are those over the element the pointer moved on.

@@ -173,10 +173,6 @@ namespace System.Windows.Markup
             {
                 return new Uri(text, UriKind.RelativeOrAbsolute);
             }
-            if (inner == typeof(double) && text == "Auto")
-            {
-                return double.NaN;
-            }
             return System.Convert.ChangeType(text, inner, CultureInfo.InvariantCulture);
         }
 

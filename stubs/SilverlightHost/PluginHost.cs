@@ -253,10 +253,6 @@ namespace SilverlightHost
             {
                 screen.AppendLine(head + new string('*', ((PasswordBox)fe).Password.Length));
             }
-            else if (fe is TextBlock)
-            {
-                screen.AppendLine(head + ((TextBlock)fe).Text);
-            }
             else if (fe is Image)
             {
                 var bitmap = ((Image)fe).Source as System.Windows.Media.Imaging.BitmapImage;

@@ -8,7 +8,6 @@ namespace Visifire.Charts
     public enum RenderAs
     {
         Column,
-        Line,
         Pie
     }
 

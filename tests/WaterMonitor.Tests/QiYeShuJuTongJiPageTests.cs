@@ -18,7 +18,8 @@ namespace WaterMonitor.Tests
         {
             var app = new Running();
             app.Open("hyperlinkButton4");
-            app.WaitFor(() => app.Find<DataGrid>("dataGrid1").Rows.Count == 4 && app.Find<ComboBox>("comboBox3").Items.Count == 4, "the units");
+            app.WaitFor(() => app.Find<DataGrid>("dataGrid1").Rows.Count == 4 && app.Find<ComboBox>("comboBox2").Items.Count == 3
+                && app.Find<ComboBox>("comboBox3").Items.Count == 4, "the units, areas and streets");
             return app;
         }
 
