@@ -45,23 +45,20 @@ namespace SilverlightHost
         // The control of that name on the topmost dialog or page that has one.
         public T Find<T>(string name) where T : class
         {
+            return Retry(() => Enumerable.Reverse(Scopes()).Select(scope => scope.FindName(name)).FirstOrDefault(found => found != null) as T);
+        }
+
+        // A service reply that changes the tree while it is read makes the reading fail: read it again.
+        private static T Retry<T>(Func<T> read)
+        {
             for (int tries = 0; ; tries++)
             {
                 try
                 {
-                    foreach (FrameworkElement scope in Enumerable.Reverse(Scopes()))
-                    {
-                        object found = scope.FindName(name);
-                        if (found != null)
-                        {
-                            return found as T;
-                        }
-                    }
-                    return null;
+                    return read();
                 }
                 catch (InvalidOperationException) when (tries < 5)
                 {
-                    // A service reply changed the tree while it was read: read it again.
                     Thread.Sleep(20);
                 }
             }
@@ -209,23 +206,16 @@ namespace SilverlightHost
         // The screen as text: each visible named control with what it shows, the dialogs above the page.
         public string Render()
         {
-            for (int tries = 0; ; tries++)
+            return Retry(() =>
             {
-                try
+                var screen = new StringBuilder();
+                Walk(App.RootVisual, e => Render(e, screen));
+                foreach (ChildWindow window in ChildWindow.OpenWindows)
                 {
-                    var screen = new StringBuilder();
-                    Walk(App.RootVisual, e => Render(e, screen));
-                    foreach (ChildWindow window in ChildWindow.OpenWindows)
-                    {
-                        Walk(window, e => Render(e, screen));
-                    }
-                    return screen.ToString();
+                    Walk(window, e => Render(e, screen));
                 }
-                catch (InvalidOperationException) when (tries < 5)
-                {
-                    Thread.Sleep(20);
-                }
-            }
+                return screen.ToString();
+            });
         }
 
         private static void Render(UIElement element, StringBuilder screen)

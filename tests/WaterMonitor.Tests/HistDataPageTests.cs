@@ -1,6 +1,4 @@
 using System.Linq;
-using System.Net;
-using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using Visifire.Charts;
@@ -99,10 +97,9 @@ namespace WaterMonitor.Tests
             app.Do("select treeView1 绿洲纺织印染厂/采集点3");
             Query(app, "2026-12-01", "2026-12-10", 1, 10);
             app.Do("click button2");
-            app.WaitFor(() => app.Lines.Any(l => l.StartsWith("HtmlPage: Navigate http://localhost:8090/Reports/")), "the report's address");
-            string address = app.Lines.First(l => l.StartsWith("HtmlPage: Navigate ")).Substring(19);
+            string address = app.ReportAddress();
             Assert.Contains(System.Uri.EscapeDataString("绿洲纺织印染厂监测点3的历史数据"), address);
-            string report = new WebClient { Encoding = Encoding.UTF8 }.DownloadString(address);
+            string report = Running.Download(address);
             Assert.Equal(11, report.Trim().Split('\n').Length);
             Assert.Contains("2026-12-10", report);
         }

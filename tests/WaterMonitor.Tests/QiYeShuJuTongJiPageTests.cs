@@ -2,8 +2,6 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using WaterMonitor.WaterMonitorServiceRef;
@@ -92,10 +90,9 @@ namespace WaterMonitor.Tests
             Assert.DoesNotContain(app.Lines, l => l.StartsWith("HtmlPage: Navigate"));
 
             app.Do("click button2");
-            app.WaitFor(() => app.Lines.Any(l => l.StartsWith("HtmlPage: Navigate http://localhost:8090/Reports/")), "the report's address");
-            string address = app.Lines.First(l => l.StartsWith("HtmlPage: Navigate ")).Substring(19);
+            string address = app.ReportAddress();
             Assert.Contains(Uri.EscapeDataString("企业数据统计") + "(2026-12-01-2026-12-10)", address);
-            string report = new WebClient { Encoding = Encoding.UTF8 }.DownloadString(address);
+            string report = Running.Download(address);
             Assert.Contains("华丰造纸有限公司", report);
             Assert.Equal(5, report.Trim().Split('\n').Length);
         }

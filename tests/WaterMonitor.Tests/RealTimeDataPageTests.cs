@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Text;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using Microsoft.Maps.MapControl;
@@ -76,10 +74,9 @@ namespace WaterMonitor.Tests
             Assert.Equal(new[] { "JC0004" }, grid.Rows.Select(r => ((RealTimeData)r.DataContext).SiteCode));
 
             app.Do("click button2");
-            app.WaitFor(() => app.Lines.Any(l => l.StartsWith("HtmlPage: Navigate http://localhost:8090/Reports/")), "the report's address");
-            string address = app.Lines.First(l => l.StartsWith("HtmlPage: Navigate ")).Substring(19);
+            string address = app.ReportAddress();
             Assert.Contains("%E7%B1%B3%E5%B8%82%E5%B7%B7%E8%A1%97%E9%81%93", address);
-            string report = new WebClient { Encoding = Encoding.UTF8 }.DownloadString(address);
+            string report = Running.Download(address);
             Assert.Contains("JC0004", report);
             Assert.DoesNotContain("JC0001", report);
 

@@ -121,6 +121,19 @@ namespace WaterMonitor.Tests
             WaitFor(() => Lines.Contains(line), line);
         }
 
+        // Waits for the page to open a report on the service's site, and gives its address.
+        public string ReportAddress()
+        {
+            const string navigate = "HtmlPage: Navigate ";
+            WaitFor(() => Lines.Any(l => l.StartsWith(navigate + "http://localhost:8090/Reports/")), "the report's address");
+            return Lines.First(l => l.StartsWith(navigate)).Substring(navigate.Length);
+        }
+
+        public static string Download(string address)
+        {
+            return new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(address);
+        }
+
         public Page CurrentPage
         {
             get { return Find<Frame>("ContentFrame").Content as Page; }
