@@ -16,7 +16,8 @@ namespace WaterMonitor.Tests
             var app = new Running();
             app.Open("hyperlinkButton1");
             app.WaitFor(() => app.Find<TreeView>("treeView1").Items.Count == 4 && app.Find<DataGrid>("dataGrid1").Rows.Count == 4
-                && Pins(app).Count == 4 && Pins(app).All(p => !string.IsNullOrEmpty(ToolTipService.GetToolTip(p) as string)), "the tree, the readings and the pin tooltips");
+                && app.Find<ComboBox>("comboBox2").Items.Count == 3 && app.Find<ComboBox>("comboBox3").Items.Count == 4
+                && Pins(app).Count == 4 && Pins(app).All(p => !string.IsNullOrEmpty(ToolTipService.GetToolTip(p) as string)), "the tree, the readings, the areas, the streets and the pin tooltips");
             return app;
         }
 

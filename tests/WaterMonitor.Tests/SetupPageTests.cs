@@ -16,7 +16,7 @@ namespace WaterMonitor.Tests
         {
             var app = new Running();
             app.Open("hyperlinkButton9");
-            app.WaitFor(() => app.Find<ListBox>("listBox3").Items.Count > 0 && app.Find<DataGrid>("dataGrid1").Rows.Count > 0
+            app.WaitFor(() => new[] { "listBox1", "listBox2", "listBox3" }.All(l => app.Find<ListBox>(l).Items.Count > 0) && app.Find<DataGrid>("dataGrid1").Rows.Count > 0
                 && app.Find<DataGrid>("dataGrid2").Rows.Count > 0, "the setup lists");
             return app;
         }
