@@ -221,9 +221,6 @@ namespace System.Windows.Threading
 
         public void Start()
         {
-            // Mono's WCF client holds a pool thread for each call under way; with the pool's few
-            // threads a page's calls waited seconds for one another, which Silverlight's don't.
-            ThreadPool.SetMinThreads(64, 64);
             Stop();
             timer = new Timer(state => Application.Dispatch(() => Tick?.Invoke(this, EventArgs.Empty)), null, Interval, Interval);
         }
