@@ -84,18 +84,10 @@ namespace Microsoft.Maps.MapControl
 
     public class MapLayer : Panel
     {
-        private readonly Dictionary<UIElement, Location> positions = new Dictionary<UIElement, Location>();
-
+        // The app places pins at their own Location, which is what it passes here.
         public void AddChild(UIElement element, Location location)
         {
-            positions[element] = location;
             Children.Add(element);
-        }
-
-        public Location GetPosition(UIElement element)
-        {
-            Location location;
-            return positions.TryGetValue(element, out location) ? location : null;
         }
     }
 

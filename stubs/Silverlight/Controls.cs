@@ -362,19 +362,14 @@ namespace System.Windows.Controls
 
         internal void Select(TreeViewItem item)
         {
-            TreeViewItem old = selected;
-            if (old == item)
+            if (selected == item)
             {
                 return;
             }
             selected = item;
-            if (old != null)
-            {
-                old.SetSelected(false);
-            }
             if (item != null)
             {
-                item.SetSelected(true);
+                item.RaiseSelected();
             }
         }
     }
@@ -384,10 +379,8 @@ namespace System.Windows.Controls
     {
         public object Header { get; set; }
         public bool IsExpanded { get; set; }
-        public bool IsSelected { get; private set; }
 
         public event RoutedEventHandler Selected;
-        public event RoutedEventHandler Unselected;
 
         public TreeView ParentTreeView
         {
@@ -402,11 +395,9 @@ namespace System.Windows.Controls
             }
         }
 
-        internal void SetSelected(bool value)
+        internal void RaiseSelected()
         {
-            IsSelected = value;
-            RoutedEventHandler handler = value ? Selected : Unselected;
-            Application.Dispatch(() => handler?.Invoke(this, new RoutedEventArgs()));
+            Application.Dispatch(() => Selected?.Invoke(this, new RoutedEventArgs()));
         }
     }
 

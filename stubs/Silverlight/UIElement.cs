@@ -141,13 +141,6 @@ namespace System.Windows
             owner.AddLogicalChild(item);
         }
 
-        protected override void SetItem(int index, UIElement item)
-        {
-            owner.RemoveLogicalChild(this[index]);
-            base.SetItem(index, item);
-            owner.AddLogicalChild(item);
-        }
-
         protected override void RemoveItem(int index)
         {
             UIElement item = this[index];

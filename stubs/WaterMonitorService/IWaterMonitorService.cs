@@ -50,9 +50,6 @@ namespace WaterMonitorService
         List<Sa_User> GetUserList();
 
         [OperationContract]
-        void AppendUser(Sa_User user);
-
-        [OperationContract]
         void DeleteUser(Sa_User user);
 
         [OperationContract]

@@ -92,11 +92,6 @@ namespace WaterMonitorService
             lock (sync) return new List<Sa_User>(users);
         }
 
-        public void AppendUser(Sa_User user)
-        {
-            lock (sync) users.Add(user);
-        }
-
         public void DeleteUser(Sa_User user)
         {
             lock (sync) users.RemoveAll(m => m.USERNAME == user.USERNAME);
