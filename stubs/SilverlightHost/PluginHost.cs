@@ -48,7 +48,8 @@ namespace SilverlightHost
             return Retry(() => Enumerable.Reverse(Scopes()).Select(scope => scope.FindName(name)).FirstOrDefault(found => found != null) as T);
         }
 
-        // A service reply that changes the tree while it is read makes the reading fail: read it again.
+        // A service reply that changes the tree while it is read can make the reading fail, with any
+        // exception: read it again, a few times.
         private static T Retry<T>(Func<T> read)
         {
             for (int tries = 0; ; tries++)
@@ -57,7 +58,7 @@ namespace SilverlightHost
                 {
                     return read();
                 }
-                catch (InvalidOperationException) when (tries < 5)
+                catch (Exception) when (tries < 5)
                 {
                     Thread.Sleep(20);
                 }
@@ -73,7 +74,7 @@ namespace SilverlightHost
                 return;
             }
             object control = words.Length > 1 ? Find<object>(words[1]) : null;
-            if (control == null)
+            if (control == null || !OnScreen(control))
             {
                 throw new ArgumentException("No control named " + (words.Length > 1 ? words[1] : "") + " on the screen");
             }
@@ -97,6 +98,19 @@ namespace SilverlightHost
                 default:
                     throw new ArgumentException("Unknown command " + words[0]);
             }
+        }
+
+        // A control is on the screen unless it, or an element that holds it, is collapsed.
+        private static bool OnScreen(object control)
+        {
+            for (UIElement e = control as UIElement; e != null; e = e.Parent)
+            {
+                if (e.Visibility == Visibility.Collapsed)
+                {
+                    return false;
+                }
+            }
+            return true;
         }
 
         private static void Type(object control, string text)
