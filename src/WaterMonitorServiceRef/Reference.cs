@@ -2374,6 +2374,8 @@ namespace WaterMonitor.WaterMonitorServiceRef {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
         
         public WaterMonitorServiceClient() {
+            // Opened before the first call: Mono fails a call that starts while another is still opening the channel.
+            this.Open();
         }
         
         public WaterMonitorServiceClient(string endpointConfigurationName) : 
