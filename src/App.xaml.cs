@@ -67,7 +67,8 @@ namespace WaterMonitor
         public static Uri GetUri(string fileName)
         {
             string appUrl = Application.Current.Host.Source.AbsoluteUri;
-            return new Uri(appUrl.Substring(0, appUrl.IndexOf('/', 7) + 1) + fileName);
+            // The site ends at the first slash after the scheme's "//".
+            return new Uri(appUrl.Substring(0, appUrl.IndexOf('/', appUrl.IndexOf("//") + 2) + 1) + fileName);
         }
     }
 }

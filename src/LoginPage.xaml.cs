@@ -41,6 +41,11 @@ namespace WaterMonitor
                     WaterMonitorServiceClient client = new WaterMonitorServiceClient();
                     client.GetUserListCompleted += new EventHandler<GetUserListCompletedEventArgs>((obj, args) =>
                     {
+                        if (args.Error != null)
+                        {
+                            MessageBox.Show(args.Error.Message);
+                            return;
+                        }
                         Sa_User user = args.Result.Where(m => m.USERNAME == textBox1.Text.Trim() && m.PASSWORD == passwordBox1.Password).FirstOrDefault();
 
                         if (user == null)

@@ -42,6 +42,14 @@ namespace WaterMonitor.Tests
         }
 
         [Fact]
+        public void TheLogoComesFromTheSiteAlsoOverHttps()
+        {
+            var app = new Running("https://localhost:8090/ClientBin/WaterMonitor.xap");
+            app.Do("type textBox1 1", "click button1");
+            Assert.Equal("https://localhost:8090/Images/logo.png", ((BitmapImage)app.Find<Image>("image1").Source).UriSource.ToString());
+        }
+
+        [Fact]
         public void AnExceptionInAHandlerIsReportedToTheBrowserAndTheAppGoesOn()
         {
             var app = new Running();

@@ -54,7 +54,7 @@ namespace WaterMonitor.Tests
             Console.SetOut(TextWriter.Synchronized(output));
         }
 
-        public Running()
+        public Running(string source = "http://localhost:8090/ClientBin/WaterMonitor.xap")
         {
             foreach (ChildWindow window in ChildWindow.OpenWindows)
             {
@@ -64,7 +64,7 @@ namespace WaterMonitor.Tests
             {
                 output.GetStringBuilder().Clear();
             }
-            Host = new PluginHost(new Uri("http://localhost:8090/ClientBin/WaterMonitor.xap"));
+            Host = new PluginHost(new Uri(source));
         }
 
         public PluginHost Host { get; private set; }
