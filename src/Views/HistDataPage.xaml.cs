@@ -42,6 +42,10 @@ namespace WaterMonitor.Views {
         #region AutoCompleteBox
         private void InitAutoCompleteBox() {
             client.GetUnitListCompleted += (obj, args) => {
+                if (args.Error != null) {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.unitList = args.Result;
                 this.autoCompleteBox1.ItemsSource = this.unitList;
                 // The tree is built only after the unit list arrives, because its top level is
@@ -53,6 +57,10 @@ namespace WaterMonitor.Views {
 
         private void InitTree() {
             client.GetCollectSiteListCompleted += (obj, args) => {
+                if (args.Error != null) {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.collectSiteList = args.Result;
                 // Each unit becomes a top-level node, and the collection sites with a matching
                 // UnitCode become its children.
@@ -120,39 +128,52 @@ namespace WaterMonitor.Views {
             // comboBox1 index 0 selects daily totals; any other index selects monthly totals, for
             // both the count and the page of data.
             if (this.comboBox1.SelectedIndex == 0) {
-                // A new handler is attached on every click, so earlier handlers stay attached and
-                // also run when this count returns.
-                client.GetDayHistDataCountCompleted += (obj, args) => {
-                    this.recordCount = args.Result;
-                    // Ceiling division of the record count by the page size, e.g. 45 records at 20
-                    // per page gives 2 + 1 = 3 pages.
-                    int pageCount = this.recordCount / (int)this.comboBox2.SelectedItem + (this.recordCount % (int)this.comboBox2.SelectedItem == 0 ? 0 : 1);
-                    // With zero records the pager still offers page 1, so the page list is never
-                    // empty and the page query still runs.
-                    if (pageCount == 0) pageCount = 1;
-                    this.comboBox3.Items.Clear();
-                    for (int i = 0; i < pageCount; i++) {
-                        this.comboBox3.Items.Add(i + 1);
-                    }
-                    // Selecting the first page raises comboBox3_SelectionChanged, which loads that
-                    // page of data.
-                    this.comboBox3.SelectedIndex = 0;
-                };
+                // Removing before adding keeps exactly one handler, however often the query runs.
+                client.GetDayHistDataCountCompleted -= client_GetDayHistDataCountCompleted;
+                client.GetDayHistDataCountCompleted += client_GetDayHistDataCountCompleted;
                 client.GetDayHistDataCountAsync(sitecode, fixtureID, dt1, dt2);
             }
             else {
-                client.GetMonthHistDataCountCompleted += (obj, args) => {
-                    this.recordCount = args.Result;
-                    int pageCount = this.recordCount / (int)this.comboBox2.SelectedItem + (this.recordCount % (int)this.comboBox2.SelectedItem == 0 ? 0 : 1);
-                    if (pageCount == 0) pageCount = 1;
-                    this.comboBox3.Items.Clear();
-                    for (int i = 0; i < pageCount; i++) {
-                        this.comboBox3.Items.Add(i + 1);
-                    }
-                    this.comboBox3.SelectedIndex = 0;
-                };
+                client.GetMonthHistDataCountCompleted -= client_GetMonthHistDataCountCompleted;
+                client.GetMonthHistDataCountCompleted += client_GetMonthHistDataCountCompleted;
                 client.GetMonthHistDataCountAsync(sitecode, fixtureID, dt1, dt2);
             }
+        }
+
+        private void client_GetDayHistDataCountCompleted(object obj, GetDayHistDataCountCompletedEventArgs args) {
+            if (args.Error != null) {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            this.recordCount = args.Result;
+            // Ceiling division of the record count by the page size, e.g. 45 records at 20
+            // per page gives 2 + 1 = 3 pages.
+            int pageCount = this.recordCount / (int)this.comboBox2.SelectedItem + (this.recordCount % (int)this.comboBox2.SelectedItem == 0 ? 0 : 1);
+            // With zero records the pager still offers page 1, so the page list is never
+            // empty and the page query still runs.
+            if (pageCount == 0) pageCount = 1;
+            this.comboBox3.Items.Clear();
+            for (int i = 0; i < pageCount; i++) {
+                this.comboBox3.Items.Add(i + 1);
+            }
+            // Selecting the first page raises comboBox3_SelectionChanged, which loads that
+            // page of data.
+            this.comboBox3.SelectedIndex = 0;
+        }
+
+        private void client_GetMonthHistDataCountCompleted(object obj, GetMonthHistDataCountCompletedEventArgs args) {
+            if (args.Error != null) {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            this.recordCount = args.Result;
+            int pageCount = this.recordCount / (int)this.comboBox2.SelectedItem + (this.recordCount % (int)this.comboBox2.SelectedItem == 0 ? 0 : 1);
+            if (pageCount == 0) pageCount = 1;
+            this.comboBox3.Items.Clear();
+            for (int i = 0; i < pageCount; i++) {
+                this.comboBox3.Items.Add(i + 1);
+            }
+            this.comboBox3.SelectedIndex = 0;
         }
 
         private void LoadHistData() {
@@ -176,27 +197,41 @@ namespace WaterMonitor.Views {
             // pageIndex is zero based, because comboBox3 lists pages starting at 1 at index 0.
             int pageIndex = this.comboBox3.SelectedIndex;
             if (this.comboBox1.SelectedIndex == 0) {
-                // Each call attaches one more handler, so after several loads a single reply
-                // updates the grid and charts several times.
-                client.GetDayHistDataListCompleted += (obj, args) => {
-                    this.dataGrid1.ItemsSource = args.Result;
-
-                    // The same day labels and totals feed both charts: chart1 draws them as
-                    // columns and chart2 as a pie.
-                    RefreshChart(this.chart1, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Column, args.Result.Select(m => m.Day).ToList(), args.Result.Select(m => m.TotalValue).ToList());
-                    RefreshChart(this.chart2, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Pie, args.Result.Select(m => m.Day).ToList(), args.Result.Select(m => m.TotalValue).ToList());
-                };
+                // Removing before adding keeps exactly one handler, so a reply updates the grid
+                // and charts once.
+                client.GetDayHistDataListCompleted -= client_GetDayHistDataListCompleted;
+                client.GetDayHistDataListCompleted += client_GetDayHistDataListCompleted;
                 client.GetDayHistDataListAsync(sitecode, fixtureID, dt1, dt2, pageSize, pageIndex);
             }
             else {
-                client.GetMonthHistDataListCompleted += (obj, args) => {
-                    this.dataGrid1.ItemsSource = args.Result;
-
-                    RefreshChart(this.chart1, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Column, args.Result.Select(m => m.Month).ToList(), args.Result.Select(m => m.TotalValue).ToList());
-                    RefreshChart(this.chart2, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Pie, args.Result.Select(m => m.Month).ToList(), args.Result.Select(m => m.TotalValue).ToList());
-                };
+                client.GetMonthHistDataListCompleted -= client_GetMonthHistDataListCompleted;
+                client.GetMonthHistDataListCompleted += client_GetMonthHistDataListCompleted;
                 client.GetMonthHistDataListAsync(sitecode, fixtureID, dt1, dt2, pageSize, pageIndex);
             }
+        }
+
+        private void client_GetDayHistDataListCompleted(object obj, GetDayHistDataListCompletedEventArgs args) {
+            if (args.Error != null) {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            this.dataGrid1.ItemsSource = args.Result;
+
+            // The same day labels and totals feed both charts: chart1 draws them as
+            // columns and chart2 as a pie.
+            RefreshChart(this.chart1, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Column, args.Result.Select(m => m.Day).ToList(), args.Result.Select(m => m.TotalValue).ToList());
+            RefreshChart(this.chart2, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Pie, args.Result.Select(m => m.Day).ToList(), args.Result.Select(m => m.TotalValue).ToList());
+        }
+
+        private void client_GetMonthHistDataListCompleted(object obj, GetMonthHistDataListCompletedEventArgs args) {
+            if (args.Error != null) {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            this.dataGrid1.ItemsSource = args.Result;
+
+            RefreshChart(this.chart1, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Column, args.Result.Select(m => m.Month).ToList(), args.Result.Select(m => m.TotalValue).ToList());
+            RefreshChart(this.chart2, "水量统计", "时间", "水量", Visifire.Charts.RenderAs.Pie, args.Result.Select(m => m.Month).ToList(), args.Result.Select(m => m.TotalValue).ToList());
         }
 
         private void RefreshChart(Visifire.Charts.Chart chart,string sTitle, string xTitle, string yTitle, Visifire.Charts.RenderAs renderAs, IList<string> xList, IList<double> yList) {
@@ -270,20 +305,24 @@ namespace WaterMonitor.Views {
             int fixtureID = item.FixtureID;
             DateTime dt1 = this.datePicker1.SelectedDate == null ? DateTime.Now : (DateTime)this.datePicker1.SelectedDate;
             DateTime dt2 = this.datePicker2.SelectedDate == null ? DateTime.Now : (DateTime)this.datePicker2.SelectedDate;
-            client.CreateHistDataReportCompleted += (obj, args) => {
-                if (args.Error == null) {
-                    // On success the browser goes to the address built from the returned value.
-                    HtmlPage.Window.Navigate(App.GetUri(args.Result));
-                }
-                else {
-                    MessageBox.Show(args.Error.Message);
-                }
-            };
+            // Removing before adding keeps exactly one handler, so each export opens its report once.
+            client.CreateHistDataReportCompleted -= client_CreateHistDataReportCompleted;
+            client.CreateHistDataReportCompleted += client_CreateHistDataReportCompleted;
             // The report receives whatever rows the grid shows right now, which is the current
             // page only.
             client.CreateHistDataReportAsync(unitName + "监测点" + fixtureID.ToString()
                 + "的历史数据(" + dt1.ToShortDateString() + "-" + dt2.ToShortDateString() + ")",
                 this.dataGrid1.ItemsSource as List<HistData>);
+        }
+
+        private void client_CreateHistDataReportCompleted(object obj, CreateHistDataReportCompletedEventArgs args) {
+            if (args.Error == null) {
+                // On success the browser goes to the address built from the returned value.
+                HtmlPage.Window.Navigate(App.GetUri(args.Result));
+            }
+            else {
+                MessageBox.Show(args.Error.Message);
+            }
         }
     }
 }

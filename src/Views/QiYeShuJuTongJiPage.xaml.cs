@@ -32,6 +32,11 @@ namespace WaterMonitor.Views
 
             client.GetUnitListCompleted += new EventHandler<GetUnitListCompletedEventArgs>((obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 unitList = args.Result;
                 LoadUnit();
             });
@@ -39,6 +44,11 @@ namespace WaterMonitor.Views
 
             client.GetAreaListCompleted += new EventHandler<GetAreaListCompletedEventArgs>((obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.comboBox2.ItemsSource = args.Result;
                 this.comboBox2.DisplayMemberPath = "AreaName";
                 this.comboBox2.SelectedIndex = 0;
@@ -47,6 +57,11 @@ namespace WaterMonitor.Views
 
             client.GetStreetListCompleted += new EventHandler<GetStreetListCompletedEventArgs>((obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.comboBox3.ItemsSource = args.Result;
                 this.comboBox3.DisplayMemberPath = "StreetName";
                 this.comboBox3.SelectedIndex = 0;
@@ -104,23 +119,37 @@ namespace WaterMonitor.Views
             }
             else if (this.comboBox1.SelectedIndex == 1)
             {
-                this.dataGrid1.ItemsSource = unitList.Where(m => m.AREA == (this.comboBox2.SelectedItem as Area).AreaName);
+                this.dataGrid1.ItemsSource = unitList.Where(m => this.comboBox2.SelectedItem != null && m.AREA == (this.comboBox2.SelectedItem as Area).AreaName);
             }
             else if (this.comboBox1.SelectedIndex == 2)
             {
-                this.dataGrid1.ItemsSource = unitList.Where(m => m.STREET == (this.comboBox3.SelectedItem as Street).StreetName);
+                this.dataGrid1.ItemsSource = unitList.Where(m => this.comboBox3.SelectedItem != null && m.STREET == (this.comboBox3.SelectedItem as Street).StreetName);
             }
         }
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            client.GetQiYeShuJuTongJiListCompleted += new EventHandler<GetQiYeShuJuTongJiListCompletedEventArgs>((obj, args) =>
-            {
-                this.dataGrid2.ItemsSource = args.Result;
-            });
+            // Nothing is queried before the unit list has arrived.
+            if (this.dataGrid1.ItemsSource == null)
+                return;
+
+            // Removing before adding keeps exactly one handler, however often the button is clicked.
+            client.GetQiYeShuJuTongJiListCompleted -= client_GetQiYeShuJuTongJiListCompleted;
+            client.GetQiYeShuJuTongJiListCompleted += client_GetQiYeShuJuTongJiListCompleted;
             client.GetQiYeShuJuTongJiListAsync((this.dataGrid1.ItemsSource as IEnumerable<Unit>).Select(m => m.UNITNAME).ToList(),
                 this.comboBox4.SelectedIndex == 0 ? "LBData_Day" : "LBData_Mon",
-                this.datePicker1.SelectedDate.Value, this.datePicker2.SelectedDate.Value);
+                // A cleared date stands for today, as on the history page.
+                this.datePicker1.SelectedDate ?? DateTime.Now, this.datePicker2.SelectedDate ?? DateTime.Now);
+        }
+
+        private void client_GetQiYeShuJuTongJiListCompleted(object obj, GetQiYeShuJuTongJiListCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            this.dataGrid2.ItemsSource = args.Result;
         }
 
         private void dataGrid2_LoadingRow(object sender, DataGridRowEventArgs e)
@@ -133,20 +162,24 @@ namespace WaterMonitor.Views
             if (this.dataGrid2.ItemsSource == null)
                 return;
 
-            String title = "企业数据统计(" + this.datePicker1.SelectedDate.Value.ToString("yyyy-MM-dd") + "-" + this.datePicker2.SelectedDate.Value.ToString("yyyy-MM-dd") + ")";
+            String title = "企业数据统计(" + (this.datePicker1.SelectedDate ?? DateTime.Now).ToString("yyyy-MM-dd") + "-" + (this.datePicker2.SelectedDate ?? DateTime.Now).ToString("yyyy-MM-dd") + ")";
 
-            client.CreateQiYeShuJuTongJiReportCompleted += new EventHandler<CreateQiYeShuJuTongJiReportCompletedEventArgs>((obj, args) =>
-            {
-                if (args.Error == null)
-                {
-                    HtmlPage.Window.Navigate(App.GetUri(args.Result));
-                }
-                else
-                {
-                    MessageBox.Show(args.Error.Message);
-                }
-            });
+            // Removing before adding keeps exactly one handler, so each export opens its report once.
+            client.CreateQiYeShuJuTongJiReportCompleted -= client_CreateQiYeShuJuTongJiReportCompleted;
+            client.CreateQiYeShuJuTongJiReportCompleted += client_CreateQiYeShuJuTongJiReportCompleted;
             client.CreateQiYeShuJuTongJiReportAsync(title, this.dataGrid2.ItemsSource as List<QiYeShuJuTongJi>);
+        }
+
+        private void client_CreateQiYeShuJuTongJiReportCompleted(object obj, CreateQiYeShuJuTongJiReportCompletedEventArgs args)
+        {
+            if (args.Error == null)
+            {
+                HtmlPage.Window.Navigate(App.GetUri(args.Result));
+            }
+            else
+            {
+                MessageBox.Show(args.Error.Message);
+            }
         }
     }
 }

@@ -24,6 +24,7 @@ namespace WaterMonitor.Views {
         private List<Unit> unitList = null;
         private List<CollectSite> collectSiteList = null;
         private IList<RealTimeData> realTimeDataList = null;
+        private DispatcherTimer dispatcherTimer = null;
 
         public RealTimeDataPage() {
             InitializeComponent();
@@ -40,6 +41,11 @@ namespace WaterMonitor.Views {
             InitAreaStreet();
            LoadRealTimeData();
             InitTimer();
+        }
+
+        // The refresh stops when another page is shown; showing this page again starts a new one.
+        protected override void OnNavigatedFrom(NavigationEventArgs e) {
+            dispatcherTimer.Stop();
         }
 
         private void InitAutoCompleteBox() {
@@ -61,6 +67,10 @@ namespace WaterMonitor.Views {
         }
 
         private void client_GetCollectSiteListCompleted(object obj, GetCollectSiteListCompletedEventArgs args) {
+            if (args.Error != null) {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
             collectSiteList = args.Result;
 
             foreach (Unit unit in unitList) {
@@ -87,6 +97,10 @@ namespace WaterMonitor.Views {
 
         private void InitAreaStreet() {
             client.GetAreaListCompleted += (obj, args) => {
+                if (args.Error != null) {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 comboBox2.ItemsSource = args.Result;
                 comboBox2.DisplayMemberPath = "AreaName";
 
@@ -97,6 +111,10 @@ namespace WaterMonitor.Views {
             client.GetAreaListAsync();
 
             client.GetStreetListCompleted += (obj, args) => {
+                if (args.Error != null) {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 comboBox3.ItemsSource = args.Result;
                 comboBox3.DisplayMemberPath = "StreetName";
 
@@ -123,7 +141,11 @@ namespace WaterMonitor.Views {
                     this.map1.Center = new Location(lat, lon);
                 }
 
-                SelectDataGridViewRow(collectSite); 
+                // A chosen row of this unit stays chosen, as when the row itself selected the unit.
+                RealTimeData row = dataGrid1.SelectedItem as RealTimeData;
+                if (row == null || row.UnitCode != collectSite.UnitCode) {
+                    SelectDataGridViewRow(collectSite);
+                }
             }
         }
 
@@ -178,9 +200,14 @@ namespace WaterMonitor.Views {
             // Pins are rebuilt from scratch, so a second call does not duplicate them.
             mapLayer.Children.Clear(); 
             foreach (CollectSite collectSite in collectSiteList) {
+                double lat = 0;
+                double lon = 0;
+                // A site whose coordinates do not parse gets no pin.
+                if (!double.TryParse(collectSite.Latitude, out lat) || !double.TryParse(collectSite.Longitude, out lon)) {
+                    continue;
+                }
                 Pushpin pin = new Pushpin();
-                // Every site becomes a pin, so each site needs parseable coordinates.
-                pin.Location = new Location(double.Parse(collectSite.Latitude), double.Parse(collectSite.Longitude));
+                pin.Location = new Location(lat, lon);
                 pin.Tag = collectSite;
                 pushPinList.Add(pin);
                 mapLayer.AddChild(pin, pin.Location);                 
@@ -193,14 +220,21 @@ namespace WaterMonitor.Views {
         }
 
         private void Aerial_Click(object sender, RoutedEventArgs e) {
-            // This removes every layer, including the tile layer and the pushpin layer.
+            // This removes every layer, the tile layer included; the pushpin layer, once built, is put
+            // back.
             this.map1.Children.Clear();
+            if (pushPinList.Count > 0) {
+                this.map1.Children.Add(mapLayer);
+            }
             this.map1.Mode = new AerialMode(false);
             map1.ZoomLevel = 14;
         }
 
         private void AerialLabel_Click(object sender, RoutedEventArgs e) {
             this.map1.Children.Clear();
+            if (pushPinList.Count > 0) {
+                this.map1.Children.Add(mapLayer);
+            }
             this.map1.Mode = new AerialMode(true);
             map1.ZoomLevel = 14;
         }
@@ -213,6 +247,9 @@ namespace WaterMonitor.Views {
 
         private void Road_Click(object sender, RoutedEventArgs e) {
             this.map1.Children.Clear();
+            if (pushPinList.Count > 0) {
+                this.map1.Children.Add(mapLayer);
+            }
             this.map1.Mode = new RoadMode();
             map1.ZoomLevel = 14;
         }
@@ -241,6 +278,10 @@ namespace WaterMonitor.Views {
 
         private void LoadRealTimeData() {
             client.GetRealTimeDataListCompleted += (obj, args) => {
+                if (args.Error != null) {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 realTimeDataList = args.Result;
                 FillFilteredData();
                 SetPushpinTooltip();
@@ -249,7 +290,7 @@ namespace WaterMonitor.Views {
         }
 
         private void InitTimer() {
-            DispatcherTimer dispatcherTimer = new DispatcherTimer();
+            dispatcherTimer = new DispatcherTimer();
             // Readings refresh every minute.
             dispatcherTimer.Interval = new TimeSpan(0, 1, 0);
             // The tick only re-issues the request. The completion handler attached once in
@@ -290,9 +331,9 @@ namespace WaterMonitor.Views {
                 dataGrid1.ItemsSource = realTimeDataList;
             } else if (comboBox1.SelectedIndex == 1) {
                 // Readings match an area by name, comparing the AREA text with AreaName.
-                dataGrid1.ItemsSource = realTimeDataList.Where(m => m.AREA == (comboBox2.SelectedItem as WaterMonitor.WaterMonitorServiceRef.Area).AreaName).ToList();
+                dataGrid1.ItemsSource = realTimeDataList.Where(m => comboBox2.SelectedItem != null && m.AREA == (comboBox2.SelectedItem as WaterMonitor.WaterMonitorServiceRef.Area).AreaName).ToList();
             } else if (comboBox1.SelectedIndex == 2) {
-                dataGrid1.ItemsSource = realTimeDataList.Where(m => m.STREET == (comboBox3.SelectedItem as WaterMonitor.WaterMonitorServiceRef.Street).StreetName).ToList();
+                dataGrid1.ItemsSource = realTimeDataList.Where(m => comboBox3.SelectedItem != null && m.STREET == (comboBox3.SelectedItem as WaterMonitor.WaterMonitorServiceRef.Street).StreetName).ToList();
             }
         }
 
@@ -355,9 +396,9 @@ namespace WaterMonitor.Views {
 
             if (comboBox1.SelectedIndex == 0) {
                 defaultFileName += "所有单位";
-            } else if (comboBox1.SelectedIndex == 1) {
+            } else if (comboBox1.SelectedIndex == 1 && comboBox2.SelectedItem != null) {
                 defaultFileName += (comboBox2.SelectedItem as WaterMonitor.WaterMonitorServiceRef.Area).AreaName;
-            } else if (comboBox1.SelectedIndex == 2) {
+            } else if (comboBox1.SelectedIndex == 2 && comboBox3.SelectedItem != null) {
                 defaultFileName += (comboBox3.SelectedItem as WaterMonitor.WaterMonitorServiceRef.Street).StreetName;
             }
             defaultFileName += "实时数据统计表";

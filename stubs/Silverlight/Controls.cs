@@ -74,6 +74,11 @@ namespace System.Windows.Controls
         protected internal virtual void OnNavigatedTo(NavigationEventArgs e)
         {
         }
+
+        // Called by the frame when it shows another page in place of this one.
+        protected internal virtual void OnNavigatedFrom(NavigationEventArgs e)
+        {
+        }
     }
 
     public class ChildWindow : ContentControl

@@ -20,7 +20,8 @@ namespace System.Windows.Controls
             set { Navigate(value); }
         }
 
-        // Creates the page that the address maps to, calls its OnNavigatedTo, then shows it.
+        // Creates the page that the address maps to, calls the shown page's OnNavigatedFrom and the new
+        // page's OnNavigatedTo, then shows it.
         public bool Navigate(Uri uri)
         {
             Uri mapped = UriMapper == null ? uri : UriMapper.MapUri(uri);
@@ -35,6 +36,11 @@ namespace System.Windows.Controls
                 throw ex.InnerException;
             }
             source = uri;
+            Page old = Content as Page;
+            if (old != null)
+            {
+                old.OnNavigatedFrom(new Navigation.NavigationEventArgs(page, uri));
+            }
             Page p = page as Page;
             if (p != null)
             {

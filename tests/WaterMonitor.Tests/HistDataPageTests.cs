@@ -71,6 +71,8 @@ namespace WaterMonitor.Tests
             Query(app, "2026-11-25", "2026-12-14", 1, 20);
             Query(app, "2026-10-01", "2026-12-14", 4, 20);
             Query(app, "2025-01-01", "2025-12-31", 1, 0);
+            Assert.Equal(1, Running.Handlers(app.CurrentPage, "GetDayHistDataCountCompleted"));
+            Assert.Equal(1, Running.Handlers(app.CurrentPage, "GetDayHistDataListCompleted"));
         }
 
         [Fact]

@@ -59,7 +59,9 @@ namespace WaterMonitor.Tests
             Assert.Equal(120.1561, map.Center.Longitude);
             Assert.Equal(4, ((RealTimeData)app.Find<DataGrid>("dataGrid1").SelectedItem).FixtureID);
 
-            app.Do("select dataGrid1 1");
+            // The row of a site that is not its unit's first stays chosen once the row has chosen its unit.
+            app.Do("select dataGrid1 2");
+            Assert.Equal("JC0002", ((RealTimeData)app.Find<DataGrid>("dataGrid1").SelectedItem).SiteCode);
             Assert.Same(tree.Items[0], tree.SelectedItem);
             Assert.Equal("U1001", HtmlPage.Document.GetProperty("DevCode"));
         }
@@ -97,11 +99,37 @@ namespace WaterMonitor.Tests
 
             app.Do("click button3");
             Assert.False(((AerialMode)map.Mode).Labels);
+            Assert.Equal(4, Pins(app).Count);
             app.Do("click button4");
             Assert.True(((AerialMode)map.Mode).Labels);
+            Assert.Equal(4, Pins(app).Count);
             app.Do("click button5");
             Assert.IsType<RoadMode>(map.Mode);
             Assert.Equal(14, map.ZoomLevel);
+            Assert.Equal(4, Pins(app).Count);
+        }
+
+        [Fact]
+        public void ASiteWhoseCoordinatesDoNotParseGetsNoPin()
+        {
+            var site = new CollectSite { UnitCode = "U1004", SiteCode = "JC0009", FixtureID = 9, Longitude = "", Latitude = "", Address = "" };
+            var client = new WaterMonitorServiceClient();
+            var done = new System.Threading.AutoResetEvent(false);
+            client.AppendCollectSiteCompleted += (sender, e) => done.Set();
+            client.DeleteCollectSiteCompleted += (sender, e) => done.Set();
+            client.AppendCollectSiteAsync(site);
+            Assert.True(done.WaitOne(20000));
+            try
+            {
+                Running app = OpenPage();
+                Assert.Equal(new[] { "采集点9" }, ((TreeViewItem)app.Find<TreeView>("treeView1").Items[3]).Items.Cast<TreeViewItem>().Select(i => i.Header));
+                Assert.DoesNotContain(Pins(app), p => ((CollectSite)p.Tag).SiteCode == "JC0009");
+            }
+            finally
+            {
+                client.DeleteCollectSiteAsync(site);
+                done.WaitOne(20000);
+            }
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
@@ -119,6 +120,14 @@ namespace WaterMonitor.Tests
         public void WaitForLine(string line)
         {
             WaitFor(() => Lines.Contains(line), line);
+        }
+
+        // How many handlers the service client of a page or dialog has on one of its Completed events.
+        public static int Handlers(object owner, string completedEvent)
+        {
+            object client = owner.GetType().GetField("client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            Delegate handlers = (Delegate)client.GetType().GetField(completedEvent, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
+            return handlers == null ? 0 : handlers.GetInvocationList().Length;
         }
 
         // Waits for the page to open a report on the service's site, and gives its address.
