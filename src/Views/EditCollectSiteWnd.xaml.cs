@@ -34,13 +34,21 @@ namespace WaterMonitor.Views
             cs.Longitude = this.textBox3.Text;
             cs.Latitude = this.textBox4.Text;
             cs.Address = this.textBox5.Text;
-            // A new handler is added on every click, so a repeated click adds another handler to
-            // the shared client. The dialog closes on completion whether or not the call failed.
-            client.ModifyCollectSiteCompleted += (obj, args) =>
-                {
-                    this.DialogResult = true;
-                };
+            // Removing before adding keeps exactly one handler, however often OK is clicked. The
+            // dialog closes once the call has succeeded.
+            client.ModifyCollectSiteCompleted -= client_ModifyCollectSiteCompleted;
+            client.ModifyCollectSiteCompleted += client_ModifyCollectSiteCompleted;
             client.ModifyCollectSiteAsync(cs);
+        }
+
+        private void client_ModifyCollectSiteCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            this.DialogResult = true;
         }
 
         private void CancelButton_Click(object sender, RoutedEventArgs e)

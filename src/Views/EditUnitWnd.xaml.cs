@@ -21,8 +21,10 @@ namespace WaterMonitor.Views
             Unit unit = new Unit();
             unit.UNITCODE = curUnit.UNITCODE;
             unit.UNITNAME = curUnit.UNITNAME;
-            unit.AREA = (this.comboBox2.SelectedItem as Area).AreaName;
-            unit.STREET = (this.comboBox3.SelectedItem as Street).StreetName;
+            // With nothing chosen (the lists not yet loaded, or the unit's own no longer listed), the
+            // unit keeps what it had.
+            unit.AREA = this.comboBox2.SelectedItem == null ? curUnit.AREA : (this.comboBox2.SelectedItem as Area).AreaName;
+            unit.STREET = this.comboBox3.SelectedItem == null ? curUnit.STREET : (this.comboBox3.SelectedItem as Street).StreetName;
             unit.ADDRESS = this.textBox7.Text.Trim();
             unit.HEAD = this.textBox8.Text.Trim();
             unit.HEADTELPHONE = this.textBox9.Text.Trim();
@@ -30,11 +32,21 @@ namespace WaterMonitor.Views
             unit.LINKMAN = this.textBox11.Text.Trim();
             unit.LINKMANTEL = this.textBox12.Text.Trim();
 
-            client.ModifyUnitCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>((obj, args) =>
-            {
-                this.DialogResult = true;
-            });
+            // Removing before adding keeps exactly one handler, however often OK is clicked.
+            client.ModifyUnitCompleted -= client_ModifyUnitCompleted;
+            client.ModifyUnitCompleted += client_ModifyUnitCompleted;
             client.ModifyUnitAsync(unit);
+        }
+
+        private void client_ModifyUnitCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                // The unit was not saved, so the window stays open.
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            this.DialogResult = true;
         }
 
         private void CancelButton_Click(object sender, RoutedEventArgs e)
@@ -55,12 +67,22 @@ namespace WaterMonitor.Views
         {
             client.GetAreaListCompleted += new EventHandler<GetAreaListCompletedEventArgs>((obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.comboBox2.ItemsSource = args.Result;
                 this.comboBox2.DisplayMemberPath = "AreaName";
                 this.comboBox2.SelectedItem = args.Result.Where(m => m.AreaName == curUnit.AREA).SingleOrDefault();
 
                 client.GetStreetListCompleted += new EventHandler<GetStreetListCompletedEventArgs>((obj1, args1) =>
                 {
+                    if (args1.Error != null)
+                    {
+                        MessageBox.Show(args1.Error.Message);
+                        return;
+                    }
                     this.comboBox3.ItemsSource = args1.Result;
                     this.comboBox3.DisplayMemberPath = "StreetName";
                     this.comboBox3.SelectedItem = args1.Result.Where(m => m.StreetName == curUnit.STREET).SingleOrDefault();

@@ -25,6 +25,11 @@ namespace WaterMonitor.Views
 
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
+            // OK waits for the site list that its duplicate check reads.
+            if (collectSiteList == null)
+            {
+                return;
+            }
             int fixId;
             double longitude, latitude;
             // All three numbers must parse before anything is built. Longitude and latitude are
@@ -50,18 +55,32 @@ namespace WaterMonitor.Views
                 }
                 else
                 {
-                    // The dialog closes only once the service reports the append as completed.
-                    // Setting DialogResult closes the ChildWindow.
-                    this.client.AppendCollectSiteCompleted += ( (s, m) => {
-                        this.DialogResult = true;
-                    });
-                    this.client.AppendCollectSiteAsync(collectSite);
+                    // The site joins the list at once, so a second OK while this append is under way
+                    // is refused as a duplicate. The dialog closes only once the service reports the
+                    // append as completed.
+                    collectSiteList.Add(collectSite);
+                    this.client.AppendCollectSiteCompleted -= client_AppendCollectSiteCompleted;
+                    this.client.AppendCollectSiteCompleted += client_AppendCollectSiteCompleted;
+                    this.client.AppendCollectSiteAsync(collectSite, collectSite);
                 }
             }
             else
             {
                 MessageBox.Show("您输入的编号、经度或者维度不正确");
             }
+        }
+
+        private void client_AppendCollectSiteCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                // The site was not saved: it leaves the list, and the dialog stays open.
+                collectSiteList.Remove(args.UserState as CollectSite);
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            // Setting DialogResult closes the ChildWindow.
+            this.DialogResult = true;
         }
 
         private void CancelButton_Click(object sender, RoutedEventArgs e)
@@ -84,6 +103,11 @@ namespace WaterMonitor.Views
             this.textBox1.Text = this.curUnit.UNITNAME;
             this.client.GetCollectSiteListCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     this.collectSiteList = args.Result;
                 };
             this.client.GetCollectSiteListAsync();

@@ -11,10 +11,10 @@ namespace WaterMonitor.Views
     public partial class NewUnitWnd : ChildWindow
     {
         /// <summary>
-        /// Until GetUnitList completes this list is empty, and the duplicate check in
-        /// OKButton_Click compares against whatever it holds at that moment.
+        /// Until GetUnitList completes this list is null, and OKButton_Click, whose duplicate check
+        /// reads it, does nothing.
         /// </summary>
-        List<Unit> unitList = new List<Unit>();
+        List<Unit> unitList = null;
         WaterMonitorServiceClient client = new WaterMonitorServiceClient();
         public NewUnitWnd()
         {
@@ -23,6 +23,10 @@ namespace WaterMonitor.Views
 
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
+            if (unitList == null)
+            {
+                return;
+            }
             Unit unit = new Unit();
             unit.UNITCODE = textBox4.Text.Trim();
             unit.UNITNAME = textBox6.Text.Trim();
@@ -51,15 +55,28 @@ namespace WaterMonitor.Views
             }
             else
             {
-                // Setting DialogResult closes the window. The caller's Closed handler then reloads
-                // the unit list.
-                client.AppendUnitCompleted += (obj, args) =>
-                {
-                    this.DialogResult = true;
-                };
+                // The unit joins the list at once, so a second OK while this append is under way
+                // is refused as a duplicate.
+                unitList.Add(unit);
+                client.AppendUnitCompleted -= client_AppendUnitCompleted;
+                client.AppendUnitCompleted += client_AppendUnitCompleted;
 
-                client.AppendUnitAsync(unit);
+                client.AppendUnitAsync(unit, unit);
             }
+        }
+
+        private void client_AppendUnitCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                // The unit was not saved: it leaves the list, and the window stays open.
+                unitList.Remove(args.UserState as Unit);
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            // Setting DialogResult closes the window. The caller's Closed handler then reloads
+            // the unit list.
+            this.DialogResult = true;
         }
 
         private void CancelButton_Click(object sender, RoutedEventArgs e)
@@ -74,6 +91,11 @@ namespace WaterMonitor.Views
         {
             client.GetUnitListCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 unitList = args.Result;
             };
 
@@ -81,6 +103,11 @@ namespace WaterMonitor.Views
 
             client.GetAreaListCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 comboBox2.ItemsSource = args.Result;
                 comboBox2.DisplayMemberPath = "AreaName";
             };
@@ -90,6 +117,11 @@ namespace WaterMonitor.Views
 
             client.GetStreetListCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 comboBox3.ItemsSource = args.Result;
                 comboBox3.DisplayMemberPath = "StreetName";
             };

@@ -15,8 +15,8 @@ namespace WaterMonitor.Views
     public partial class SetupPage : Page
     {
         /// <summary>
-        /// This one client serves every tab on the page, so each Load method adds its handler to
-        /// the same shared client.
+        /// This one client serves every tab on the page, so each Load method and button removes its
+        /// handler from the shared client before adding it, and keeps exactly one.
         /// </summary>
         WaterMonitorServiceClient client = new WaterMonitorServiceClient();
         public SetupPage()
@@ -45,17 +45,25 @@ namespace WaterMonitor.Views
         }
         /// <summary>
         /// button1_Click casts listBox1.ItemsSource to List&lt;Area&gt;. That cast relies on the
-        /// result being a List&lt;Area&gt; and on the list having loaded before Add is pressed.
+        /// result being a List&lt;Area&gt;; until the list has loaded, Add does nothing.
         /// </summary>
         private void LoadAreaList()
         {
-            client.GetAreaListCompleted += (obj, args) =>
-            {
-                listBox1.ItemsSource = args.Result;
-                listBox1.DisplayMemberPath = "AreaName";
-            };
+            client.GetAreaListCompleted -= client_GetAreaListCompleted;
+            client.GetAreaListCompleted += client_GetAreaListCompleted;
 
             client.GetAreaListAsync();
+        }
+
+        private void client_GetAreaListCompleted(object obj, GetAreaListCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            listBox1.ItemsSource = args.Result;
+            listBox1.DisplayMemberPath = "AreaName";
         }
 
         #endregion
@@ -64,13 +72,21 @@ namespace WaterMonitor.Views
 
         private void LoadStreetList()
         {
-            client.GetStreetListCompleted += (obj, args) =>
-            {
-                listBox2.ItemsSource = args.Result;
-                listBox2.DisplayMemberPath = "StreetName";
-            };
+            client.GetStreetListCompleted -= client_GetStreetListCompleted;
+            client.GetStreetListCompleted += client_GetStreetListCompleted;
 
             client.GetStreetListAsync();
+        }
+
+        private void client_GetStreetListCompleted(object obj, GetStreetListCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            listBox2.ItemsSource = args.Result;
+            listBox2.DisplayMemberPath = "StreetName";
         }
         #endregion
 
@@ -78,18 +94,30 @@ namespace WaterMonitor.Views
 
         private void LoadPhoneList()
         {
-            client.GetPhoneListCompleted += (obj, args) =>
-            {
-                listBox3.ItemsSource = args.Result;
-                listBox3.DisplayMemberPath = "PhoneCode";
-            };
+            client.GetPhoneListCompleted -= client_GetPhoneListCompleted;
+            client.GetPhoneListCompleted += client_GetPhoneListCompleted;
 
             client.GetPhoneListAsync();
+        }
+
+        private void client_GetPhoneListCompleted(object obj, GetPhoneListCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            listBox3.ItemsSource = args.Result;
+            listBox3.DisplayMemberPath = "PhoneCode";
         }
         #endregion
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
+            if (listBox1.ItemsSource == null)
+            {
+                return;
+            }
             Area area = new Area();
             area.AreaName = textBox1.Text.Trim();
             // This is checked after Trim, so "  " and "" are both refused. The name saved is the
@@ -106,13 +134,16 @@ namespace WaterMonitor.Views
             {
                 // After the append, the list is fetched again from the service rather than updated
                 // locally, so it shows what the service actually stored.
-                client.AppendAreaCompleted += (obj, args) =>
-                {
-                    LoadAreaList();
-                };
+                client.AppendAreaCompleted -= client_AppendAreaCompleted;
+                client.AppendAreaCompleted += client_AppendAreaCompleted;
                 client.AppendAreaAsync(area);
             }
 
+        }
+
+        private void client_AppendAreaCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            LoadAreaList();
         }
 
         private void button2_Click(object sender, RoutedEventArgs e)
@@ -123,10 +154,8 @@ namespace WaterMonitor.Views
             }
             else
             {
-                client.DeleteAreaCompleted += (obj, args) =>
-                {
-                    LoadAreaList();
-                };
+                client.DeleteAreaCompleted -= client_DeleteAreaCompleted;
+                client.DeleteAreaCompleted += client_DeleteAreaCompleted;
 
                 // The selected Area object goes to the service as is, and the list is reloaded
                 // once the delete completes.
@@ -134,8 +163,17 @@ namespace WaterMonitor.Views
             }
         }
 
+        private void client_DeleteAreaCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            LoadAreaList();
+        }
+
         private void button3_Click(object sender, RoutedEventArgs e)
         {
+            if (listBox2.ItemsSource == null)
+            {
+                return;
+            }
             Street street = new Street();
             street.StreetName = textBox2.Text.Trim();
             if (string.IsNullOrWhiteSpace(street.StreetName))
@@ -148,12 +186,15 @@ namespace WaterMonitor.Views
             }
             else
             {
-                client.AppendStreetCompleted += (obj, args) =>
-                {
-                    LoadStreetList();
-                };
+                client.AppendStreetCompleted -= client_AppendStreetCompleted;
+                client.AppendStreetCompleted += client_AppendStreetCompleted;
                 client.AppendStreetAsync(street);
             }
+        }
+
+        private void client_AppendStreetCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            LoadStreetList();
         }
 
         private void button4_Click(object sender, RoutedEventArgs e)
@@ -164,18 +205,25 @@ namespace WaterMonitor.Views
             }
             else
             {
-                client.DeleteStreetCompleted += (obj, args) =>
-                {
-                    LoadStreetList();
-                };
+                client.DeleteStreetCompleted -= client_DeleteStreetCompleted;
+                client.DeleteStreetCompleted += client_DeleteStreetCompleted;
 
                 client.DeleteStreetAsync(listBox2.SelectedItem as Street);
 
             }
         }
 
+        private void client_DeleteStreetCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            LoadStreetList();
+        }
+
         private void button5_Click(object sender, RoutedEventArgs e)
         {
+            if (listBox3.ItemsSource == null)
+            {
+                return;
+            }
             Phone phone = new Phone();
             phone.PhoneCode = textBox3.Text.Trim();
             if (string.IsNullOrWhiteSpace(phone.PhoneCode))
@@ -188,12 +236,15 @@ namespace WaterMonitor.Views
             }
             else
             {
-                client.AppendPhoneCompleted += (obj, args) =>
-                {
-                    LoadPhoneList();
-                };
+                client.AppendPhoneCompleted -= client_AppendPhoneCompleted;
+                client.AppendPhoneCompleted += client_AppendPhoneCompleted;
                 client.AppendPhoneAsync(phone);
             }
+        }
+
+        private void client_AppendPhoneCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            LoadPhoneList();
         }
 
         private void button6_Click(object sender, RoutedEventArgs e)
@@ -204,14 +255,17 @@ namespace WaterMonitor.Views
             }
             else
             {
-                client.DeletePhoneCompleted += (obj, args) =>
-                {
-                    LoadPhoneList();
-                };
+                client.DeletePhoneCompleted -= client_DeletePhoneCompleted;
+                client.DeletePhoneCompleted += client_DeletePhoneCompleted;
 
                 client.DeletePhoneAsync(listBox3.SelectedItem as Phone);
 
             }
+        }
+
+        private void client_DeletePhoneCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            LoadPhoneList();
         }
 
         #region 用户管理
@@ -227,12 +281,20 @@ namespace WaterMonitor.Views
 
         private void LoadUserList()
         {
-            client.GetUserListCompleted += (obj, args) =>
-            {
-                dataGrid1.ItemsSource = args.Result;
-            };
+            client.GetUserListCompleted -= client_GetUserListCompleted;
+            client.GetUserListCompleted += client_GetUserListCompleted;
 
             client.GetUserListAsync();
+        }
+
+        private void client_GetUserListCompleted(object obj, GetUserListCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            dataGrid1.ItemsSource = args.Result;
         }
 
         private void button10_Click(object sender, RoutedEventArgs e)
@@ -243,13 +305,16 @@ namespace WaterMonitor.Views
             }
             else
             {
-                client.DeleteUserCompleted += (obj, args) =>
-                {
-                    LoadUserList();
-                };
+                client.DeleteUserCompleted -= client_DeleteUserCompleted;
+                client.DeleteUserCompleted += client_DeleteUserCompleted;
 
                 client.DeleteUserAsync(dataGrid1.SelectedItem as Sa_User);
             }
+        }
+
+        private void client_DeleteUserCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            LoadUserList();
         }
 
         #endregion
@@ -264,12 +329,20 @@ namespace WaterMonitor.Views
 
         private void LoadUnitList()
         {
-            client.GetUnitListCompleted += (obj, args) =>
-            {
-                dataGrid2.ItemsSource = args.Result;
-            };
+            client.GetUnitListCompleted -= client_GetUnitListCompleted;
+            client.GetUnitListCompleted += client_GetUnitListCompleted;
 
             client.GetUnitListAsync();
+        }
+
+        private void client_GetUnitListCompleted(object obj, GetUnitListCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            dataGrid2.ItemsSource = args.Result;
         }
 
         /// <summary>
@@ -291,12 +364,27 @@ namespace WaterMonitor.Views
 
         private void LoadCollectSite(string unitCode)
         {
-            client.GetCollectSiteOfUnitCompleted += (obj, args) =>
-            {
-                dataGrid3.ItemsSource = args.Result;
-            };
+            client.GetCollectSiteOfUnitCompleted -= client_GetCollectSiteOfUnitCompleted;
+            client.GetCollectSiteOfUnitCompleted += client_GetCollectSiteOfUnitCompleted;
 
-            client.GetCollectSiteOfUnitAsync(unitCode);
+            // The unit code goes with the request, so that a reply for a unit no longer selected
+            // is dropped.
+            client.GetCollectSiteOfUnitAsync(unitCode, unitCode);
+        }
+
+        private void client_GetCollectSiteOfUnitCompleted(object obj, GetCollectSiteOfUnitCompletedEventArgs args)
+        {
+            if (args.Error != null)
+            {
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
+            Unit unit = dataGrid2.SelectedItem as Unit;
+            if (unit == null || unit.UNITCODE != args.UserState as string)
+            {
+                return;
+            }
+            dataGrid3.ItemsSource = args.Result;
         }
 
         private void button7_Click(object sender, RoutedEventArgs e)
@@ -338,13 +426,15 @@ namespace WaterMonitor.Views
             }
             else
             {
-                client.DeleteUnitCompleted += (obj, args) => 
-                {
-                    LoadUnitList();
-
-                };
+                client.DeleteUnitCompleted -= client_DeleteUnitCompleted;
+                client.DeleteUnitCompleted += client_DeleteUnitCompleted;
                 client.DeleteUnitAsync( dataGrid2.SelectedItem as Unit);
             }
+        }
+
+        private void client_DeleteUnitCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            LoadUnitList();
         }
 
         private void button14_Click(object sender, RoutedEventArgs e)
@@ -398,15 +488,17 @@ namespace WaterMonitor.Views
             }
             else
             {
-                client.DeleteCollectSiteCompleted += (obj, args) => 
-                {
-                    // The reload uses the unit selected when the delete completes, so a unit must
-                    // still be selected at that point.
-                    LoadCollectSite((dataGrid2.SelectedItem as Unit).UNITCODE);
-                };
+                client.DeleteCollectSiteCompleted -= client_DeleteCollectSiteCompleted;
+                client.DeleteCollectSiteCompleted += client_DeleteCollectSiteCompleted;
 
-                client.DeleteCollectSiteAsync(dataGrid3.SelectedItem as CollectSite);
+                // The unit selected now goes with the request, for the reload once it completes.
+                client.DeleteCollectSiteAsync(dataGrid3.SelectedItem as CollectSite, dataGrid2.SelectedItem);
             }
+        }
+
+        private void client_DeleteCollectSiteCompleted(object obj, System.ComponentModel.AsyncCompletedEventArgs args)
+        {
+            LoadCollectSite((args.UserState as Unit).UNITCODE);
         }
 
 

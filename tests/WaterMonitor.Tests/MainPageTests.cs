@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
@@ -10,6 +11,13 @@ namespace WaterMonitor.Tests
     [Collection("app")]
     public class MainPageTests : IClassFixture<ServiceFixture>
     {
+        private readonly ServiceFixture service;
+
+        public MainPageTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
         [Fact]
         public void LinksShowTheirPagesWithTheServiceListsAndLogoutReturnsToLogin()
         {
@@ -53,21 +61,48 @@ namespace WaterMonitor.Tests
         public void AnExceptionInAHandlerIsReportedToTheBrowserAndTheAppGoesOn()
         {
             var app = new Running();
-            app.Open("hyperlinkButton9");
-            app.WaitFor(() => app.Find<ListBox>("listBox2").Items.Count == 4 && app.Find<DataGrid>("dataGrid2").Rows.Count == 4, "the setup lists");
-            // The street of unit U1003 goes, so its edit dialog has no street chosen.
-            app.Do("select listBox2 米市巷街道", "click button4");
-            app.WaitFor(() => app.Find<ListBox>("listBox2").Items.Count == 3, "the street deleted");
-            app.Do("select dataGrid2 U1003", "click button8");
-            app.WaitFor(() => app.Find<ComboBox>("comboBox3").Items.Count == 3, "the edit dialog's streets");
+            RoutedEventHandler fails = (sender, e) => { throw new InvalidOperationException("The \"login\" handler failed"); };
+            Button login = app.Find<Button>("button1");
+            login.Click += fails;
+            app.Do("click button1");
+            // Double quotes become single ones inside the script's string.
+            app.WaitFor(() => app.Lines.Any(l => l.StartsWith("HtmlPage: Eval throw new Error(\"Unhandled Error in Silverlight Application The 'login' handler failed")), "the error report");
 
-            app.Do("click OKButton");
-            app.WaitFor(() => app.Lines.Any(l => l.StartsWith("HtmlPage: Eval throw new Error(\"Unhandled Error in Silverlight Application Object reference")), "the error report");
+            login.Click -= fails;
+            app.Do("type textBox1 1", "click button1");
+            Assert.IsType<MainPage>(((Grid)app.Host.App.RootVisual).Children[0]);
+        }
 
-            app.Do("click CancelButton");
-            Assert.Empty(ChildWindow.OpenWindows);
-            app.Do("click hyperlinkButton1");
-            Assert.IsType<RealTimeDataPage>(app.CurrentPage);
+        [Fact]
+        public void AFailedServiceCallShowsItsErrorAndEachPageGoesOn()
+        {
+            var app = new Running();
+            service.Stop();
+            try
+            {
+                app.Do("type textBox1 zhang", "type passwordBox1 123456", "click button1");
+                app.WaitFor(() => app.Messages.Length == 1, "the login's error");
+                Assert.IsType<LoginPage>(((Grid)app.Host.App.RootVisual).Children[0]);
+
+                // One error for each list a page asks for: the real-time page's units, areas, streets and
+                // readings, the history page's units, the statistics page's units, areas and streets, the
+                // setup page's areas, streets, phones, users and units.
+                app.Do("type textBox1 1", "click button1", "click hyperlinkButton1");
+                app.WaitFor(() => app.Messages.Length == 5, "the real-time page's errors");
+                app.Do("click hyperlinkButton3");
+                app.WaitFor(() => app.Messages.Length == 6, "the history page's error");
+                app.Do("click hyperlinkButton4");
+                app.WaitFor(() => app.Messages.Length == 9, "the statistics page's errors");
+                app.Do("click button1", "click hyperlinkButton9");
+                app.WaitFor(() => app.Messages.Length == 14, "the setup page's errors");
+                app.Do("type textBox1 滨江区", "click button1");
+                app.NoErrorReported();
+                Assert.Single(app.Messages.Distinct());
+            }
+            finally
+            {
+                service.Start();
+            }
         }
     }
 }

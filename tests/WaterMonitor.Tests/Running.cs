@@ -20,10 +20,20 @@ namespace WaterMonitor.Tests
     // The service stand-in on its own data, started for a test class and stopped by its process id.
     public class ServiceFixture : IDisposable
     {
-        private readonly Process process;
+        private Process process;
 
         public ServiceFixture()
         {
+            Start();
+        }
+
+        // Starts the service, unless it runs, on the data it starts with.
+        public void Start()
+        {
+            if (process != null && !process.HasExited)
+            {
+                return;
+            }
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             process = Process.Start(new ProcessStartInfo("mono", "WaterMonitorService.exe")
             {
@@ -38,10 +48,19 @@ namespace WaterMonitor.Tests
             }
         }
 
-        public void Dispose()
+        // Stops the service, as an outage does: the app's calls then fail.
+        public void Stop()
         {
             process.Kill();
             process.WaitForExit();
+        }
+
+        public void Dispose()
+        {
+            if (!process.HasExited)
+            {
+                Stop();
+            }
         }
     }
 
@@ -120,6 +139,18 @@ namespace WaterMonitor.Tests
         public void WaitForLine(string line)
         {
             WaitFor(() => Lines.Contains(line), line);
+        }
+
+        public string[] Messages
+        {
+            get { return Lines.Where(l => l.StartsWith("MessageBox: ")).ToArray(); }
+        }
+
+        // An error in a handler is reported a moment later: waits that moment, then checks that none was.
+        public void NoErrorReported()
+        {
+            Thread.Sleep(1000);
+            Assert.DoesNotContain(Lines, l => l.StartsWith("HtmlPage: Eval"));
         }
 
         // How many handlers the service client of a page or dialog has on one of its Completed events.

@@ -12,6 +12,13 @@ namespace WaterMonitor.Tests
     [Collection("app")]
     public class SetupPageTests : IClassFixture<ServiceFixture>
     {
+        private readonly ServiceFixture service;
+
+        public SetupPageTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
         private static Running OpenPage()
         {
             var app = new Running();
@@ -64,6 +71,8 @@ namespace WaterMonitor.Tests
         {
             Running app = OpenPage();
             AddAndDelete(app, "listBox1", "textBox1", "button1", "button2", "西湖区", "滨江区", new[] { "片区名称不能为空", "片区名称已经存在", "请首先选择一个片区" });
+            Assert.Equal(1, Running.Handlers(app.CurrentPage, "GetAreaListCompleted"));
+            Assert.Equal(1, Running.Handlers(app.CurrentPage, "AppendAreaCompleted"));
             AddAndDelete(app, "listBox2", "textBox2", "button3", "button4", "湖滨街道", "南星街道", new[] { "街道名称不能为空", "街道名称已经存在", "请首先选择一个街道再删除" });
             AddAndDelete(app, "listBox3", "textBox3", "button5", "button6", "13800571001", "13800571009", new[] { "报警电话不能为空", "报警电话已经存在", "请首先选择一个报警电话" });
         }
@@ -152,6 +161,51 @@ namespace WaterMonitor.Tests
 
             app.Do("select dataGrid3 JC0009", "click button17");
             app.WaitFor(() => Column(app, "dataGrid3", 0).SequenceEqual(new[] { "JC0001", "JC0002" }), "the site deleted");
+        }
+
+        [Fact]
+        public void WhatTheServiceFailsToSaveKeepsItsDialogOpenForAnotherTry()
+        {
+            Running app = OpenPage();
+            try
+            {
+                app.Do("click button7");
+                Dialog<NewUnitWnd>(app, "unitList");
+                app.WaitFor(() => app.Find<ComboBox>("comboBox2").Items.Count == 3 && app.Find<ComboBox>("comboBox3").Items.Count == 4, "the dialog's areas and streets");
+                app.Do("type textBox4 U2001", "type textBox6 东方电镀厂");
+                service.Stop();
+                app.Do("click OKButton");
+                app.WaitFor(() => app.Messages.Length == 1, "the unit's error");
+                Assert.Single(ChildWindow.OpenWindows);
+                service.Start();
+                app.Do("click OKButton");
+                app.WaitFor(() => ChildWindow.OpenWindows.Count == 0 && Column(app, "dataGrid2", 0).Contains("U2001"), "the unit added");
+
+                app.Do("select dataGrid2 U1001");
+                app.WaitFor(() => Column(app, "dataGrid3", 0).Length == 2, "the unit's sites");
+                app.Do("click button14");
+                Dialog<NewCollectSiteWnd>(app, "collectSiteList");
+                app.Do("type textBox2 JC0009", "type textBox3 120.13", "type textBox4 30.28", "type textBox6 9");
+                service.Stop();
+                app.Do("click OKButton");
+                app.WaitFor(() => app.Messages.Length == 2, "the site's error");
+                Assert.Single(ChildWindow.OpenWindows);
+                service.Start();
+                app.Do("click OKButton");
+                app.WaitFor(() => ChildWindow.OpenWindows.Count == 0 && Column(app, "dataGrid3", 0).Contains("JC0009"), "the site added");
+
+                // A site list that fails to arrive leaves OK without the list its check needs.
+                service.Stop();
+                app.Do("click button14");
+                app.WaitFor(() => app.Messages.Length == 3, "the site list's error");
+                app.Do("type textBox2 JC0010", "type textBox3 120.13", "type textBox4 30.28", "type textBox6 10", "click OKButton");
+                app.NoErrorReported();
+                Assert.Single(ChildWindow.OpenWindows);
+            }
+            finally
+            {
+                service.Start();
+            }
         }
     }
 }
