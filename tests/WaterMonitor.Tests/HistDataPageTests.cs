@@ -49,10 +49,9 @@ namespace WaterMonitor.Tests
             Assert.Equal(Visibility.Collapsed, grid.Columns[3].Visibility);
             Assert.Equal("2026-11-24 23:59:59", SilverlightHost.PluginHost.CellText(grid.Columns[6], grid.Rows[0].DataContext));
             Chart columns = app.Find<Chart>("chart1"), pie = app.Find<Chart>("chart2");
-            Assert.Equal(RenderAs.Column, columns.Series.Single().RenderAs);
-            Assert.Equal(Days(app), columns.Series.Single().DataPoints.Select(p => p.AxisXLabel));
-            Assert.Equal(RenderAs.Pie, pie.Series.Single().RenderAs);
-            Assert.Equal(20, pie.Series.Single().DataPoints.Count);
+            // A query loads a page twice (the page chosen before, then the first), so a reply can still redraw the charts.
+            app.WaitFor(() => columns.Series.Single().RenderAs == RenderAs.Column && columns.Series.Single().DataPoints.Select(p => p.AxisXLabel).SequenceEqual(Days(app))
+                && pie.Series.Single().RenderAs == RenderAs.Pie && pie.Series.Single().DataPoints.Count == 20, "the column and pie charts of the rows");
 
             app.Do("select comboBox3 2");
             app.WaitFor(() => Days(app).SequenceEqual(new[] { "2026-12-14" }), "the second page");
@@ -88,8 +87,8 @@ namespace WaterMonitor.Tests
             string[] months = grid.Rows.Select(r => ((HistData)r.DataContext).Month).ToArray();
             Assert.Equal("2026-01", months.First());
             Assert.Equal("2026-11", months.Last());
-            Assert.Equal(months, app.Find<Chart>("chart1").Series.Single().DataPoints.Select(p => p.AxisXLabel));
-            Assert.Equal(11, app.Find<Chart>("chart2").Series.Single().DataPoints.Count);
+            app.WaitFor(() => app.Find<Chart>("chart1").Series.Single().DataPoints.Select(p => p.AxisXLabel).SequenceEqual(months)
+                && app.Find<Chart>("chart2").Series.Single().DataPoints.Count == 11, "the charts of the months");
         }
 
         [Fact]
