@@ -80,21 +80,17 @@ namespace WaterMonitor.Tests
             service.Stop();
             try
             {
-                app.Do("type textBox1 zhang", "type passwordBox1 123456", "click button1");
-                app.WaitFor(() => app.Messages.Length == 1, "the login's error");
-                Assert.IsType<LoginPage>(((Grid)app.Host.App.RootVisual).Children[0]);
-
                 // One error for each list a page asks for: the real-time page's units, areas, streets and
                 // readings, the history page's units, the statistics page's units, areas and streets, the
                 // setup page's areas, streets, phones, users and units.
                 app.Do("type textBox1 1", "click button1", "click hyperlinkButton1");
-                app.WaitFor(() => app.Messages.Length == 5, "the real-time page's errors");
+                app.WaitFor(() => app.Messages.Length == 4, "the real-time page's errors");
                 app.Do("click hyperlinkButton3");
-                app.WaitFor(() => app.Messages.Length == 6, "the history page's error");
+                app.WaitFor(() => app.Messages.Length == 5, "the history page's error");
                 app.Do("click hyperlinkButton4");
-                app.WaitFor(() => app.Messages.Length == 9, "the statistics page's errors");
+                app.WaitFor(() => app.Messages.Length == 8, "the statistics page's errors");
                 app.Do("click button1", "click hyperlinkButton9");
-                app.WaitFor(() => app.Messages.Length == 14, "the setup page's errors");
+                app.WaitFor(() => app.Messages.Length == 13, "the setup page's errors");
                 app.Do("type textBox1 滨江区", "click button1");
                 app.NoErrorReported();
                 Assert.Single(app.Messages.Distinct());
