@@ -74,10 +74,10 @@ namespace WaterMonitor.Views {
             collectSiteList = args.Result;
 
             foreach (Unit unit in unitList) {
-                TreeViewItem admin = new TreeViewItem();
-                admin.Header = unit.UNITNAME;
-                admin.Tag = unit;
-                admin.Selected += TreeViewUnit_Selected;
+                TreeViewItem unitItem = new TreeViewItem();
+                unitItem.Header = unit.UNITNAME;
+                unitItem.Tag = unit;
+                unitItem.Selected += TreeViewUnit_Selected;
 
                 // Sites are grouped under their unit by UnitCode. A site whose code matches no
                 // unit gets no tree node, but it still gets a pin.
@@ -86,10 +86,10 @@ namespace WaterMonitor.Views {
                     siteItem.Header = "采集点" + collectSite.FixtureID.ToString();
                     siteItem.Tag = collectSite;
                     siteItem.Selected += TreeViewCollectSite_Selected;
-                    admin.Items.Add(siteItem);
+                    unitItem.Items.Add(siteItem);
                 }
 
-                treeView1.Items.Add(admin);
+                treeView1.Items.Add(unitItem);
             }
 
             InitPushPin();
@@ -126,13 +126,13 @@ namespace WaterMonitor.Views {
         }
 
         private void TreeViewUnit_Selected(object sender, RoutedEventArgs e) {
-            TreeViewItem admin = sender as TreeViewItem;
+            TreeViewItem unitItem = sender as TreeViewItem;
             // Units with no sites are ignored. The map centres on the unit's first site.
-            if (admin.Items.Count > 0) {
+            if (unitItem.Items.Count > 0) {
                 double lat = 0;
                 double lon = 0;
 
-                CollectSite collectSite = (admin.Items[0] as TreeViewItem).Tag as CollectSite;
+                CollectSite collectSite = (unitItem.Items[0] as TreeViewItem).Tag as CollectSite;
                 // Coordinates arrive as text. If either fails to parse, the map stays where it is,
                 // but the grid row is still selected.
                 if (double.TryParse(collectSite.Longitude, out lon)
@@ -257,16 +257,16 @@ namespace WaterMonitor.Views {
         private void autoCompleteBox1_SelectionChanged(object sender, SelectionChangedEventArgs e) {
             if (autoCompleteBox1.SelectedItem == null) return;
 
-            foreach (TreeViewItem admin in treeView1.Items) {
+            foreach (TreeViewItem unitItem in treeView1.Items) {
                 // This compares references. It matches because the tree Tags and the box items are
                 // the same Unit objects taken from unitList.
-                if (admin.Tag == autoCompleteBox1.SelectedItem) {
+                if (unitItem.Tag == autoCompleteBox1.SelectedItem) {
                     if (treeView1.SelectedItem != null) {
                         (treeView1.SelectedItem as TreeViewItem).IsExpanded = false;
                     }
 
-                    admin.IsExpanded = true;
-                    treeView1.SelectItem(admin);
+                    unitItem.IsExpanded = true;
+                    treeView1.SelectItem(unitItem);
                     break;
                 }
             }
@@ -296,7 +296,7 @@ namespace WaterMonitor.Views {
             // The tick only re-issues the request. The completion handler attached once in
             // LoadRealTimeData handles every refresh, so it must not be attached again here, or
             // each refresh would fill the table several times.
-            dispatcherTimer.Tick += (e, m) => { client.GetRealTimeDataListAsync(); };
+            dispatcherTimer.Tick += (obj, args) => { client.GetRealTimeDataListAsync(); };
             dispatcherTimer.Start();
         }
 
@@ -372,14 +372,13 @@ namespace WaterMonitor.Views {
 
             // Selecting a row selects and expands its unit in the tree.
             string unitCode = (dataGrid1.SelectedItem as RealTimeData).UnitCode;
-            foreach (TreeViewItem admin in treeView1.Items) {
-                Unit unit = admin.Tag as Unit;
+            foreach (TreeViewItem unitItem in treeView1.Items) {
+                Unit unit = unitItem.Tag as Unit;
                 if (unit.UNITCODE == unitCode) {
-                    treeView1.SelectItem(admin);
-                    admin.IsExpanded = true;
-                    ScriptObject so = HtmlPage.Document;
+                    treeView1.SelectItem(unitItem);
+                    unitItem.IsExpanded = true;
                     // The unit code is exposed on the browser document for page script to read.
-                    so.SetProperty("DevCode", unitCode);     
+                    HtmlPage.Document.SetProperty("DevCode", unitCode);     
                     break;
                 }
             }
