@@ -391,7 +391,7 @@ namespace WaterMonitor.Views
         {
             NewUnitWnd wnd = new NewUnitWnd();
             // Closed fires for OK and for Cancel, so the unit list reloads either way.
-            wnd.Closed += (by, m) =>
+            wnd.Closed += (obj, args) =>
             {
                 LoadUnitList();
             };
@@ -409,7 +409,7 @@ namespace WaterMonitor.Views
                 EditUnitWnd wnd = new EditUnitWnd();
                 // The window receives the very Unit instance shown in the grid row.
                 wnd.Unit = dataGrid2.SelectedItem as Unit;
-                wnd.Closed += (by, m) =>
+                wnd.Closed += (obj, args) =>
                 {
                     LoadUnitList();
                 };
@@ -447,7 +447,7 @@ namespace WaterMonitor.Views
             {
                 NewCollectSiteWnd wnd = new NewCollectSiteWnd();
                 wnd.Unit = dataGrid2.SelectedItem as Unit;
-                wnd.Closed += (by, m) =>
+                wnd.Closed += (obj, args) =>
                 {
                     // This uses the unit captured when the window opened, not whatever is selected
                     // in dataGrid2 when it closes.
@@ -471,7 +471,7 @@ namespace WaterMonitor.Views
                 // dataGrid2.SelectedItem is the owning unit here.
                 wnd.Unit = dataGrid2.SelectedItem as Unit;
                 wnd.CollectSite = dataGrid3.SelectedItem as CollectSite;
-                wnd.Closed += (by, m) =>
+                wnd.Closed += (obj, args) =>
                 {
                     LoadCollectSite(wnd.Unit.UNITCODE);
                 };
