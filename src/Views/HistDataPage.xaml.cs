@@ -85,17 +85,17 @@ namespace WaterMonitor.Views {
 
         private void autoCompleteBox1_SelectionChanged(object sender, SelectionChangedEventArgs e) {
             if (this.autoCompleteBox1.SelectedItem == null) return;
-            foreach (TreeViewItem unit in this.treeView1.Items) {
+            foreach (TreeViewItem unitItem in this.treeView1.Items) {
                 // Tree nodes are matched to the picked unit by reference, through the Unit object
                 // stored in Tag.
-                if (unit.Tag == this.autoCompleteBox1.SelectedItem) {
+                if (unitItem.Tag == this.autoCompleteBox1.SelectedItem) {
                     // The previously selected node is collapsed so that only the chosen unit stays
                     // expanded.
                     if (this.treeView1.SelectedItem != null) {
                         (this.treeView1.SelectedItem as TreeViewItem).IsExpanded = false;
                     }
-                    unit.IsExpanded = true;
-                    this.treeView1.SelectItem(unit);
+                    unitItem.IsExpanded = true;
+                    this.treeView1.SelectItem(unitItem);
                     break;
                 }
             }
