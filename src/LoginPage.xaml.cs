@@ -74,8 +74,8 @@ namespace WaterMonitor
 
         private void OnLoginOK()
         {
-            (((Application.Current as App).RootVisual as Grid).Children).Clear();
-            (((Application.Current as App).RootVisual as Grid).Children).Add(new MainPage());
+            (Application.Current.RootVisual as Grid).Children.Clear();
+            (Application.Current.RootVisual as Grid).Children.Add(new MainPage());
         }
     }
 }

@@ -45,7 +45,7 @@ namespace WaterMonitor
     
         private void hyperlinkButton2_Click(object sender, RoutedEventArgs e)
         {
-            Grid g = (Grid)(Application.Current as App).RootVisual;
+            Grid g = (Grid)Application.Current.RootVisual;
             // The Grid set in App startup is cleared before the login page is added, so only one
             // page is shown at a time.
             g.Children.Clear();
